@@ -1,0 +1,9 @@
+namespace ZalbeTix.PortableApplication.ViewModels;
+
+/// <summary>
+/// ToString returns Label, so the picker shows the label text.
+/// </summary>
+public sealed record MicrophoneChoice(MicrophoneChoiceKind Kind, string Label, string DeviceName, string DeviceId)
+{
+    public override string ToString() => Label;
+}
