@@ -7,3 +7,9 @@ public sealed record MicrophoneChoice(MicrophoneChoiceKind Kind, string Label, s
 {
     public override string ToString() => Label;
 }
+
+public enum MicrophoneChoiceKind
+{
+    SystemDefault,
+    Device,
+}

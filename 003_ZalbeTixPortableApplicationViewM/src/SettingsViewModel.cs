@@ -1,4 +1,30 @@
+using ZalbeTix.Platform.Abstractions;
+
 namespace ZalbeTix.PortableApplication.ViewModels;
+
+/// <summary>The settings screen: it creates its sections, each bound to it.</summary>
+public sealed class SettingsViewModel : ViewModelBase
+{
+    public SettingsViewModel(Func<IStreamingAudioCapture?> captureFactory,
+        IEnumerable<(string Id, string Name)> inputDevices, TimeProvider? time = null)
+    {
+        General = new GeneralSettingsViewModel(this);
+        Sound = new SoundSettingsViewModel(this) { Microphone = new MicrophonePickerViewModel(captureFactory, inputDevices, time) };
+        Storage = new StorageSettingsViewModel(this);
+        Output = new OutputSettingsViewModel(this);
+        LocalApi = new LocalApiSettingsViewModel(this);
+        Shortcuts = new ShortcutsSettingsViewModel(this);
+        Appearance = new AppearanceSettingsViewModel(this);
+    }
+
+    public GeneralSettingsViewModel General { get; }
+    public SoundSettingsViewModel Sound { get; }
+    public StorageSettingsViewModel Storage { get; }
+    public OutputSettingsViewModel Output { get; }
+    public LocalApiSettingsViewModel LocalApi { get; }
+    public ShortcutsSettingsViewModel Shortcuts { get; }
+    public AppearanceSettingsViewModel Appearance { get; }
+}
 
 public static class Plural
 {
