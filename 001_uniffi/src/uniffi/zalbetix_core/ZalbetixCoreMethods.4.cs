@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Collections.Generic;
 using System.Reflection.Emit;
-using uniffi.hw_native_ui;
 using uniffi.zalbetix_core;
 
 namespace uniffi.zalbetix_core {
@@ -13,8 +12,8 @@ namespace uniffi.zalbetix_core {
         /// must match the native signature.
         /// </summary>
         public static HwNoSpeechOutcome NoSpeechClassify( HwNoSpeechInput @input) {
-            return FfiConverterTypeHwNoSpeechOutcome.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
-    _UniFFILib.uniffi_zalbetix_core_fn_func_hw_no_speech_classify(_UniffiHelpers.RustSafeHandle(
+            return FfiConverterTypeHwNoSpeechOutcome.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
+    _UniFFILib.uniffi_zalbetix_core_fn_func_no_speech_classify(_UniffiHelpers.RustSafeHandle(
         FfiConverterTypeHwNoSpeechInput.INSTANCE.Lower(input)), ref _status)
 ));
         }
@@ -25,8 +24,8 @@ namespace uniffi.zalbetix_core {
         /// local paths.
         /// </summary>
         public static string NoSpeechCloudProviderTag( HwModeIdentity @mode) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
-    _UniFFILib.uniffi_zalbetix_core_fn_func_hw_no_speech_cloud_provider_tag(_UniffiHelpers.RustSafeHandle(
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
+    _UniFFILib.uniffi_zalbetix_core_fn_func_no_speech_cloud_provider_tag(_UniffiHelpers.RustSafeHandle(
         FfiConverterTypeHwModeIdentity.INSTANCE.Lower(mode)), ref _status)
 ));
         }
@@ -37,8 +36,8 @@ namespace uniffi.zalbetix_core {
         /// too costly.
         /// </summary>
         public static double NoSpeechConfirmedSilencePeakDbfs() {
-            return FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
-    _UniFFILib.uniffi_zalbetix_core_fn_func_hw_no_speech_confirmed_silence_peak_dbfs(ref _status)
+            return FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
+    _UniFFILib.uniffi_zalbetix_core_fn_func_no_speech_confirmed_silence_peak_dbfs(ref _status)
 ));
         }
     
@@ -47,8 +46,8 @@ namespace uniffi.zalbetix_core {
         /// changes the fingerprint. Keep the order root, stage, source.
         /// </summary>
         public static List<string> NoSpeechFingerprint( string @fingerprintRoot,  string @diagnosticStage,  string @diagnosticSource,  HwModeIdentity @mode) {
-            return FfiConverterSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
-    _UniFFILib.uniffi_zalbetix_core_fn_func_hw_no_speech_fingerprint(_UniffiHelpers.RustSafeHandle(
+            return FfiConverterSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
+    _UniFFILib.uniffi_zalbetix_core_fn_func_no_speech_fingerprint(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(fingerprintRoot)), _UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(diagnosticStage)), _UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(diagnosticSource)), _UniffiHelpers.RustSafeHandle(
@@ -57,8 +56,8 @@ namespace uniffi.zalbetix_core {
         }
     
         public static string NoSpeechLocalEngineTag( HwModeIdentity @mode) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
-    _UniFFILib.uniffi_zalbetix_core_fn_func_hw_no_speech_local_engine_tag(_UniffiHelpers.RustSafeHandle(
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
+    _UniFFILib.uniffi_zalbetix_core_fn_func_no_speech_local_engine_tag(_UniffiHelpers.RustSafeHandle(
         FfiConverterTypeHwModeIdentity.INSTANCE.Lower(mode)), ref _status)
 ));
         }
@@ -68,8 +67,8 @@ namespace uniffi.zalbetix_core {
         /// only against ratios that use the same scale the native classifier uses.
         /// </summary>
         public static double NoSpeechLowSignalNonSilentRatio() {
-            return FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
-    _UniFFILib.uniffi_zalbetix_core_fn_func_hw_no_speech_low_signal_non_silent_ratio(ref _status)
+            return FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
+    _UniFFILib.uniffi_zalbetix_core_fn_func_no_speech_low_signal_non_silent_ratio(ref _status)
 ));
         }
     
@@ -78,8 +77,8 @@ namespace uniffi.zalbetix_core {
         /// thresholds in one unit.
         /// </summary>
         public static double NoSpeechLowSignalRmsDbfs() {
-            return FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
-    _UniFFILib.uniffi_zalbetix_core_fn_func_hw_no_speech_low_signal_rms_dbfs(ref _status)
+            return FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
+    _UniFFILib.uniffi_zalbetix_core_fn_func_no_speech_low_signal_rms_dbfs(ref _status)
 ));
         }
     
@@ -89,7 +88,7 @@ namespace uniffi.zalbetix_core {
         /// instead.
         /// </summary>
         public static string NormalizeBackupJson( string @json) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeBackupError.INSTANCE, _status =>
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeBackupError.INSTANCE, (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_normalize_backup_json(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(json)), ref _status)
 ));
@@ -100,7 +99,7 @@ namespace uniffi.zalbetix_core {
         /// protocol the stream actually used.
         /// </summary>
         public static CompletionState NormalizeTermination( WireProtocol @wireProtocol,  string @reason) {
-            return FfiConverterTypeCompletionState.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterTypeCompletionState.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_normalize_termination(_UniffiHelpers.RustSafeHandle(
         FfiConverterTypeWireProtocol.INSTANCE.Lower(wireProtocol)), _UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(reason)), ref _status)
@@ -108,7 +107,7 @@ namespace uniffi.zalbetix_core {
         }
     
         public static string NormalizeUniversalModeJson( string @json) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeBackupError.INSTANCE, _status =>
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeBackupError.INSTANCE, (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_normalize_universal_mode_json(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(json)), ref _status)
 ));
@@ -119,7 +118,7 @@ namespace uniffi.zalbetix_core {
         /// request.
         /// </summary>
         public static List<string> NormalizeVocabularyTerms( List<string> @words,  uint? @limit) {
-            return FfiConverterSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_normalize_vocabulary_terms(_UniffiHelpers.RustSafeHandle(
         FfiConverterSequenceString.INSTANCE.Lower(words)), _UniffiHelpers.RustSafeHandle(
         FfiConverterOptionalUInt32.INSTANCE.Lower(limit)), ref _status)
@@ -131,14 +130,14 @@ namespace uniffi.zalbetix_core {
         /// I/O.
         /// </summary>
         public static HttpRequest OpenaiBuildTranscribeRequest( TranscribeParams @params) {
-            return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE, _status =>
+            return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_openai_build_transcribe_request(_UniffiHelpers.RustSafeHandle(
         FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params)), ref _status)
 ));
         }
     
         public static HwTranscript OpenaiParseTranscribeResponse( HttpResponse @resp) {
-            return FfiConverterTypeHwTranscript.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE, _status =>
+            return FfiConverterTypeHwTranscript.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_openai_parse_transcribe_response(_UniffiHelpers.RustSafeHandle(
         FfiConverterTypeHttpResponse.INSTANCE.Lower(resp)), ref _status)
 ));
@@ -150,7 +149,7 @@ namespace uniffi.zalbetix_core {
         /// HwTranscriptionError.
         /// </summary>
         public static HwProviderHealth ParseHealthResponse( HwProvider @provider,  HttpResponse @resp) {
-            return FfiConverterTypeHwProviderHealth.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterTypeHwProviderHealth.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_parse_health_response(_UniffiHelpers.RustSafeHandle(
         FfiConverterTypeHwProvider.INSTANCE.Lower(provider)), _UniffiHelpers.RustSafeHandle(
         FfiConverterTypeHttpResponse.INSTANCE.Lower(resp)), ref _status)
@@ -162,7 +161,7 @@ namespace uniffi.zalbetix_core {
         /// the native side reports about the substitutions it applied.
         /// </summary>
         public static HwPhoneticApplyResult PhoneticApplyVocabulary( string @text,  List<HwVocabularyEntry> @entries) {
-            return FfiConverterTypeHwPhoneticApplyResult.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterTypeHwPhoneticApplyResult.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_phonetic_apply_vocabulary(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(text)), _UniffiHelpers.RustSafeHandle(
         FfiConverterSequenceTypeHwVocabularyEntry.INSTANCE.Lower(entries)), ref _status)
@@ -170,21 +169,21 @@ namespace uniffi.zalbetix_core {
         }
     
         public static List<string> PhoneticEncode( string @word) {
-            return FfiConverterSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_phonetic_encode(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(word)), ref _status)
 ));
         }
     
         public static Preset PresetFromRaw( string @raw) {
-            return FfiConverterTypePreset.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterTypePreset.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_preset_from_raw(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(raw)), ref _status)
 ));
         }
     
         public static string ProcessVoiceCommands( string @text) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_process_voice_commands(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(text)), ref _status)
 ));
@@ -195,7 +194,7 @@ namespace uniffi.zalbetix_core {
         /// minimum lock time first and the key-up debounce second.
         /// </summary>
         public static HwPttConfig PttConfig( ulong @minimumLockMs,  ulong @keyUpDebounceMs,  bool @doublePressLock) {
-            return FfiConverterTypeHwPttConfig.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterTypeHwPttConfig.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_ptt_config(_UniffiHelpers.RustSafeHandle(
         FfiConverterUInt64.INSTANCE.Lower(minimumLockMs)), _UniffiHelpers.RustSafeHandle(
         FfiConverterUInt64.INSTANCE.Lower(keyUpDebounceMs)), _UniffiHelpers.RustSafeHandle(
@@ -207,7 +206,7 @@ namespace uniffi.zalbetix_core {
         /// Use this as the first state given to PttStep. The machine holds no state on this side.
         /// </summary>
         public static HwPttMachineState PttInitialState() {
-            return FfiConverterTypeHwPttMachineState.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterTypeHwPttMachineState.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_ptt_initial_state(ref _status)
 ));
         }
@@ -218,7 +217,7 @@ namespace uniffi.zalbetix_core {
         /// because the config's lock and debounce durations are measured against it.
         /// </summary>
         public static HwPttStepResult PttStep( HwPttMachineState @state,  HwPttEvent @event,  ulong @nowMs,  HwPttConfig @config) {
-            return FfiConverterTypeHwPttStepResult.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterTypeHwPttStepResult.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_ptt_step(_UniffiHelpers.RustSafeHandle(
         FfiConverterTypeHwPttMachineState.INSTANCE.Lower(state)), _UniffiHelpers.RustSafeHandle(
         FfiConverterTypeHwPttEvent.INSTANCE.Lower(@event)), _UniffiHelpers.RustSafeHandle(
@@ -228,7 +227,7 @@ namespace uniffi.zalbetix_core {
         }
     
         public static HwReleaseNote ReleaseNotesParse( string @html) {
-            return FfiConverterTypeHwReleaseNote.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterTypeHwReleaseNote.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_release_notes_parse(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(html)), ref _status)
 ));
@@ -240,7 +239,7 @@ namespace uniffi.zalbetix_core {
         /// agree.
         /// </summary>
         public static List<HwRun> ReleaseNotesParseInline( string @html,  bool @collapseWhitespace) {
-            return FfiConverterSequenceTypeHwRun.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterSequenceTypeHwRun.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_release_notes_parse_inline(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(html)), _UniffiHelpers.RustSafeHandle(
         FfiConverterBoolean.INSTANCE.Lower(collapseWhitespace)), ref _status)
@@ -248,7 +247,7 @@ namespace uniffi.zalbetix_core {
         }
     
         public static string ReleaseNotesPlainText( string @html,  bool @collapseWhitespace) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_release_notes_plain_text(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(html)), _UniffiHelpers.RustSafeHandle(
         FfiConverterBoolean.INSTANCE.Lower(collapseWhitespace)), ref _status)
@@ -256,7 +255,7 @@ namespace uniffi.zalbetix_core {
         }
     
         public static List<HwBlock> ReleaseNotesSplitBlocks( string @html) {
-            return FfiConverterSequenceTypeHwBlock.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterSequenceTypeHwBlock.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_release_notes_split_blocks(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(html)), ref _status)
 ));
@@ -266,7 +265,7 @@ namespace uniffi.zalbetix_core {
         /// The language string is passed through unchanged. Matching against it happens natively.
         /// </summary>
         public static string RemoveFillerWords( string @text,  string @language) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_remove_filler_words(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(text)), _UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(language)), ref _status)
@@ -274,7 +273,7 @@ namespace uniffi.zalbetix_core {
         }
     
         public static string RemoveTrailingPeriod( string @text) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_remove_trailing_period(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(text)), ref _status)
 ));
@@ -285,7 +284,7 @@ namespace uniffi.zalbetix_core {
         /// convert before comparing the two.
         /// </summary>
         public static ulong RetryDefaultBudgetMs() {
-            return FfiConverterUInt64.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterUInt64.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_retry_default_budget_ms(ref _status)
 ));
         }
@@ -294,26 +293,26 @@ namespace uniffi.zalbetix_core {
         /// This is returned as uint, so it is never negative.
         /// </summary>
         public static uint RetryMaxAttempts() {
-            return FfiConverterUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterUInt32.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_retry_max_attempts(ref _status)
 ));
         }
     
         public static ulong RetryMaxRetryAfterSecs() {
-            return FfiConverterUInt64.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterUInt64.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_retry_max_retry_after_secs(ref _status)
 ));
         }
     
         public static string SanitizeStreamingBuffer( string @buffer) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_sanitize_streaming_buffer(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(buffer)), ref _status)
 ));
         }
     
         public static string SanitizeVocabularyWord( string @word) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_sanitize_vocabulary_word(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(word)), ref _status)
 ));
@@ -324,7 +323,7 @@ namespace uniffi.zalbetix_core {
         /// transcriptionId. Both are plain strings, so mixing them up compiles.
         /// </summary>
         public static HttpRequest SonioxBuildCreateRequest( TranscribeParams @params,  string @fileId) {
-            return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE, _status =>
+            return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_soniox_build_create_request(_UniffiHelpers.RustSafeHandle(
         FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params)), _UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(fileId)), ref _status)
@@ -336,7 +335,7 @@ namespace uniffi.zalbetix_core {
         /// HwTranscriptionError converter, so no typed transcription error is thrown from it.
         /// </summary>
         public static HttpRequest SonioxBuildDeleteFileRequest( TranscribeParams @params,  string @fileId) {
-            return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_soniox_build_delete_file_request(_UniffiHelpers.RustSafeHandle(
         FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params)), _UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(fileId)), ref _status)
@@ -348,7 +347,7 @@ namespace uniffi.zalbetix_core {
         /// converter.
         /// </summary>
         public static HttpRequest SonioxBuildDeleteTranscriptionRequest( TranscribeParams @params,  string @transcriptionId) {
-            return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_soniox_build_delete_transcription_request(_UniffiHelpers.RustSafeHandle(
         FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params)), _UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(transcriptionId)), ref _status)
@@ -356,7 +355,7 @@ namespace uniffi.zalbetix_core {
         }
     
         public static HttpRequest SonioxBuildStatusRequest( TranscribeParams @params,  string @transcriptionId) {
-            return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE, _status =>
+            return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_soniox_build_status_request(_UniffiHelpers.RustSafeHandle(
         FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params)), _UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(transcriptionId)), ref _status)
@@ -364,7 +363,7 @@ namespace uniffi.zalbetix_core {
         }
     
         public static HttpRequest SonioxBuildTranscriptRequest( TranscribeParams @params,  string @transcriptionId) {
-            return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE, _status =>
+            return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_soniox_build_transcript_request(_UniffiHelpers.RustSafeHandle(
         FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params)), _UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(transcriptionId)), ref _status)
@@ -372,7 +371,7 @@ namespace uniffi.zalbetix_core {
         }
     
         public static HttpRequest SonioxBuildUploadRequest( TranscribeParams @params) {
-            return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE, _status =>
+            return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_soniox_build_upload_request(_UniffiHelpers.RustSafeHandle(
         FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params)), ref _status)
 ));
@@ -383,28 +382,28 @@ namespace uniffi.zalbetix_core {
         /// it belongs to, since the types cannot tell them apart.
         /// </summary>
         public static string SonioxParseCreateResponse( HttpResponse @resp) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE, _status =>
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_soniox_parse_create_response(_UniffiHelpers.RustSafeHandle(
         FfiConverterTypeHttpResponse.INSTANCE.Lower(resp)), ref _status)
 ));
         }
     
         public static SonioxPollStatus SonioxParseStatusResponse( HttpResponse @resp) {
-            return FfiConverterTypeSonioxPollStatus.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE, _status =>
+            return FfiConverterTypeSonioxPollStatus.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_soniox_parse_status_response(_UniffiHelpers.RustSafeHandle(
         FfiConverterTypeHttpResponse.INSTANCE.Lower(resp)), ref _status)
 ));
         }
     
         public static HwTranscript SonioxParseTranscriptResponse( HttpResponse @resp) {
-            return FfiConverterTypeHwTranscript.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE, _status =>
+            return FfiConverterTypeHwTranscript.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_soniox_parse_transcript_response(_UniffiHelpers.RustSafeHandle(
         FfiConverterTypeHttpResponse.INSTANCE.Lower(resp)), ref _status)
 ));
         }
     
         public static string SonioxParseUploadResponse( HttpResponse @resp) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE, _status =>
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_soniox_parse_upload_response(_UniffiHelpers.RustSafeHandle(
         FfiConverterTypeHttpResponse.INSTANCE.Lower(resp)), ref _status)
 ));
@@ -415,7 +414,7 @@ namespace uniffi.zalbetix_core {
         /// passing it. Typing speed is a signed 32-bit value and crosses as int32.
         /// </summary>
         public static HwHomeStatsSnapshot StatsCalculateHome( List<HwStatsTranscript> @transcripts,  int @typingSpeedWordsPerMinute,  long @nowLocalEpochSeconds) {
-            return FfiConverterTypeHwHomeStatsSnapshot.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterTypeHwHomeStatsSnapshot.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_stats_calculate_home(_UniffiHelpers.RustSafeHandle(
         FfiConverterSequenceTypeHwStatsTranscript.INSTANCE.Lower(transcripts)), _UniffiHelpers.RustSafeHandle(
         FfiConverterInt32.INSTANCE.Lower(typingSpeedWordsPerMinute)), _UniffiHelpers.RustSafeHandle(
@@ -428,27 +427,27 @@ namespace uniffi.zalbetix_core {
         /// defined in one place for every platform.
         /// </summary>
         public static int StatsSavedMinutesCeiling() {
-            return FfiConverterInt32.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterInt32.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_stats_saved_minutes_ceiling(ref _status)
 ));
         }
     
         public static string StripWhisperNonSpeechMarkers( string @text) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_strip_whisper_non_speech_markers(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(text)), ref _status)
 ));
         }
     
         public static string StripWrapperMarkers( string @text) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_strip_wrapper_markers(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(text)), ref _status)
 ));
         }
     
         public static string UniversalSettingsToLinuxSettingsJson( string @universalJson) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeBackupError.INSTANCE, _status =>
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeBackupError.INSTANCE, (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_universal_settings_to_linux_settings_json(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(universalJson)), ref _status)
 ));
@@ -459,14 +458,14 @@ namespace uniffi.zalbetix_core {
         /// but like them it throws BackupError on failure.
         /// </summary>
         public static string UniversalSettingsToMacosSettingsJson( string @recordJson) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeBackupError.INSTANCE, _status =>
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeBackupError.INSTANCE, (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_universal_settings_to_macos_settings_json(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(recordJson)), ref _status)
 ));
         }
     
         public static string UniversalSettingsToWindowsSettingsJson( string @universalJson) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeBackupError.INSTANCE, _status =>
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeBackupError.INSTANCE, (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_universal_settings_to_windows_settings_json(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(universalJson)), ref _status)
 ));
@@ -477,7 +476,7 @@ namespace uniffi.zalbetix_core {
         /// and an empty list means the native validator reported none.
         /// </summary>
         public static List<HwValidationError> ValidateBackupJson( string @json) {
-            return FfiConverterSequenceTypeHwValidationError.INSTANCE.Lift(_UniffiHelpers.RustCall( _status =>
+            return FfiConverterSequenceTypeHwValidationError.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_validate_backup_json(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(json)), ref _status)
 ));
@@ -488,7 +487,7 @@ namespace uniffi.zalbetix_core {
         /// throws BackupError the same way.
         /// </summary>
         public static string WindowsSettingsToUniversalSettingsJson( string @windowsJson) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeBackupError.INSTANCE, _status =>
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeBackupError.INSTANCE, (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_windows_settings_to_universal_settings_json(_UniffiHelpers.RustSafeHandle(
         FfiConverterString.INSTANCE.Lower(windowsJson)), ref _status)
 ));

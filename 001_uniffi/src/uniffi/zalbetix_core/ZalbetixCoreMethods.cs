@@ -4,7 +4,6 @@ using System.Collections.Immutable;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Runtime.CompilerServices;
-using UniffiGenerated;
 
 
 
@@ -15,7 +14,7 @@ namespace uniffi.zalbetix_core {
     // for the interface.
     // This is used because the `partial` modifier is not applied to
     // static methods and nested types
-    internal static class ZalbetixCoreMethods {
+    internal static partial class ZalbetixCoreMethods {
         
         /// Classify app (macOS or iOS). Empty strings on either side of the
         /// result mean "no match". The Swift `AppClassifier` enum maps this
@@ -26,19 +25,19 @@ namespace uniffi.zalbetix_core {
             // checks that status before the result is lifted back. Methods that use the plain
             // helper have no typed error mapping, so a native failure does not arrive as
             // HwTranscriptionException.
-            return FfiConverterTypeAppClassification.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterTypeAppClassification.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAppClassify(
-            FfiConverterTypeAppClassifyRequest.INSTANCE.Lower(request), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_app_classify(
+            FfiConverterTypeAppClassifyRequest.INSTANCE.Lower(request), ref _status);
             }));
         }
         
         /// True iff the title contains a known webmail brand token.
         public static bool AppIsWebmail(string @title) {
-            return FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAppIsWebmail(
-            FfiConverterString.INSTANCE.Lower(title), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_app_is_webmail(
+            FfiConverterString.INSTANCE.Lower(title), ref _status);
             }));
         }
         
@@ -46,39 +45,39 @@ namespace uniffi.zalbetix_core {
         /// Swift `AppModeResolver` to decide whether a raw value uses the
         /// "company.thebrowser.Browser/<domain>" composite format.
         public static HwAppType AppTypeFromRaw(string raw) {
-            return FfiConverterTypeHwAppType.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterTypeHwAppType.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAppTypeFromRaw(
-            FfiConverterString.INSTANCE.Lower(raw), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_app_type_from_raw(
+            FfiConverterString.INSTANCE.Lower(raw), ref _status);
             }));
         }
         
         /// Return the snake_case prompt value for an app type. Replaces
         /// Swift `AppTypePrompt.value(for:)` (production switch).
         public static string AppTypePromptValue(HwAppType appType) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAppTypePromptValue(
-            FfiConverterTypeHwAppType.INSTANCE.Lower(appType), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_app_type_prompt_value(
+            FfiConverterTypeHwAppType.INSTANCE.Lower(appType), ref _status);
             }));
         }
         
         /// Parse an RSS pubDate into Unix seconds. Empty / unparseable returns None.
         public static long? AppcastParsePubDate(string value) {
-            return FfiConverterOptionalInt64.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterOptionalInt64.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAppcastParsePubDate(
-            FfiConverterString.INSTANCE.Lower(value), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_appcast_parse_pub_date(
+            FfiConverterString.INSTANCE.Lower(value), ref _status);
             }));
         }
         
         /// Pick the primary channel + every active beta-track release.
         /// Replaces `AppcastSelector.selectReleases(from:)`.
         public static List<HwAppcastRelease> AppcastSelectReleases(List<HwAppcastFeedEntry> entries) {
-            return FfiConverterSequenceTypeHwAppcastRelease.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterSequenceTypeHwAppcastRelease.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAppcastSelectReleases(
-            FfiConverterSequenceTypeHwAppcastFeedEntry.INSTANCE.Lower(entries), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_appcast_select_releases(
+            FfiConverterSequenceTypeHwAppcastFeedEntry.INSTANCE.Lower(entries), ref _status);
             }));
         }
         
@@ -87,10 +86,10 @@ namespace uniffi.zalbetix_core {
         /// swap compiles without warning. The result is a new string; the input is left as it was.
         /// </summary>
         public static string AppendTrailingSpace(string text, string modeLanguage) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAppendTrailingSpace(
-            FfiConverterString.INSTANCE.Lower(text), FfiConverterString.INSTANCE.Lower(modeLanguage), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_append_trailing_space(
+            FfiConverterString.INSTANCE.Lower(text), FfiConverterString.INSTANCE.Lower(modeLanguage), ref _status);
             }));
         }
         
@@ -98,10 +97,10 @@ namespace uniffi.zalbetix_core {
         /// and the preceding character is not alphanumeric. Mirrors
         /// `TranscriptionService+TextProcessing.applyAutocapitalize`.
         public static string ApplyAutocapitalize(string text, CursorContext context) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncApplyAutocapitalize(
-            FfiConverterString.INSTANCE.Lower(text), FfiConverterTypeCursorContext.INSTANCE.Lower(context), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_apply_autocapitalize(
+            FfiConverterString.INSTANCE.Lower(text), FfiConverterTypeCursorContext.INSTANCE.Lower(context), ref _status);
             }));
         }
         
@@ -113,10 +112,10 @@ namespace uniffi.zalbetix_core {
         public static string ApplyHardenedReplacement(string text, string word, string replacement) {
             // Three string arguments in the order text, word, replacement. Any swap compiles
             // without warning.
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncApplyHardenedReplacement(
-            FfiConverterString.INSTANCE.Lower(text), FfiConverterString.INSTANCE.Lower(word), FfiConverterString.INSTANCE.Lower(replacement), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_apply_hardened_replacement(
+            FfiConverterString.INSTANCE.Lower(text), FfiConverterString.INSTANCE.Lower(word), FfiConverterString.INSTANCE.Lower(replacement), ref _status);
             }));
         }
         
@@ -125,10 +124,10 @@ namespace uniffi.zalbetix_core {
         /// call.
         /// </summary>
         public static string ApplySubstringVocabulary(string text, List<HwVocabularyEntry> entries) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncApplySubstringVocabulary(
-            FfiConverterString.INSTANCE.Lower(text), FfiConverterSequenceTypeHwVocabularyEntry.INSTANCE.Lower(entries), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_apply_substring_vocabulary(
+            FfiConverterString.INSTANCE.Lower(text), FfiConverterSequenceTypeHwVocabularyEntry.INSTANCE.Lower(entries), ref _status);
             }));
         }
         
@@ -137,50 +136,50 @@ namespace uniffi.zalbetix_core {
             // through its converter. The audio URL is a separate argument, lowered as a plain
             // string, and is not read from params. `@params` only escapes the C# keyword.
             return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(
-            FfiConverterTypeHwTranscriptionError.INSTANCE, (_status) => {
+            FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAssemblyaiBuildCreateRequest(
-            FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), FfiConverterString.INSTANCE.Lower(audioUrl), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_assemblyai_build_create_request(
+            FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), FfiConverterString.INSTANCE.Lower(audioUrl), ref _status);
             }));
         }
         
         /// Single-step dictation submit.
         public static HttpRequest AssemblyaiBuildDictationRequest(TranscribeParams @params) {
             return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(
-            FfiConverterTypeHwTranscriptionError.INSTANCE, (_status) => {
+            FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAssemblyaiBuildDictationRequest(
-            FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_assemblyai_build_dictation_request(
+            FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), ref _status);
             }));
         }
         
         /// Poll step for async transcribe. Caller loops between submit + poll.
         public static HttpRequest AssemblyaiBuildPollRequest(TranscribeParams @params, string @id) {
             return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(
-            FfiConverterTypeHwTranscriptionError.INSTANCE, (_status) => {
+            FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAssemblyaiBuildPollRequest(
-            FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), FfiConverterString.INSTANCE.Lower(id), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_assemblyai_build_poll_request(
+            FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), FfiConverterString.INSTANCE.Lower(id), ref _status);
             }));
         }
         
         /// Single-step sync transcribe.
         public static HttpRequest AssemblyaiBuildSyncRequest(TranscribeParams @params) {
             return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(
-            FfiConverterTypeHwTranscriptionError.INSTANCE, (_status) => {
+            FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAssemblyaiBuildSyncRequest(
-            FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_assemblyai_build_sync_request(
+            FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), ref _status);
             }));
         }
         
         /// Step 1 of 2 for `transcribe`.
         public static HttpRequest AssemblyaiBuildUploadRequest(TranscribeParams @params) {
             return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(
-            FfiConverterTypeHwTranscriptionError.INSTANCE, (_status) => {
+            FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAssemblyaiBuildUploadRequest(
-            FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_assemblyai_build_upload_request(
+            FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), ref _status);
             }));
         }
         
@@ -189,9 +188,9 @@ namespace uniffi.zalbetix_core {
         /// crosses the FFI boundary.
         /// </summary>
         public static List<string> AssemblyaiDictationLanguages() {
-            return FfiConverterSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAssemblyaiDictationLanguages( _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_assemblyai_dictation_languages( ref _status);
             }));
         }
         
@@ -201,9 +200,9 @@ namespace uniffi.zalbetix_core {
         /// pair that matches the builder you called.
         /// </summary>
         public static double AssemblyaiDictationMaxDurationSecs() {
-            return FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAssemblyaiDictationMaxDurationSecs( _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_assemblyai_dictation_max_duration_secs( ref _status);
             }));
         }
         
@@ -211,9 +210,9 @@ namespace uniffi.zalbetix_core {
         /// Milliseconds, as ulong. Nothing here caches it, so each read crosses the FFI boundary.
         /// </summary>
         public static ulong AssemblyaiDictationTimeoutMs() {
-            return FfiConverterUInt64.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterUInt64.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAssemblyaiDictationTimeoutMs( _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_assemblyai_dictation_timeout_ms( ref _status);
             }));
         }
         
@@ -221,10 +220,10 @@ namespace uniffi.zalbetix_core {
             // Parsers use the error-aware helper. A response that cannot be parsed throws
             // HwTranscriptionException; this wrapper has no empty-result fallback.
             return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(
-            FfiConverterTypeHwTranscriptionError.INSTANCE, (_status) => {
+            FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAssemblyaiParseCreateResponse(
-            FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_assemblyai_parse_create_response(
+            FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), ref _status);
             }));
         }
         
@@ -232,38 +231,38 @@ namespace uniffi.zalbetix_core {
         /// JSON directly, some deployments wrap it under `result`.
         public static HwTranscript AssemblyaiParseDictationResponse(HttpResponse @resp) {
             return FfiConverterTypeHwTranscript.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(
-            FfiConverterTypeHwTranscriptionError.INSTANCE, (_status) => {
+            FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAssemblyaiParseDictationResponse(
-            FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_assemblyai_parse_dictation_response(
+            FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), ref _status);
             }));
         }
         
         public static AssemblyaiPollOutcome AssemblyaiParsePollResponse(HttpResponse @resp) {
             return FfiConverterTypeAssemblyaiPollOutcome.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(
-            FfiConverterTypeHwTranscriptionError.INSTANCE, (_status) => {
+            FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAssemblyaiParsePollResponse(
-            FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_assemblyai_parse_poll_response(
+            FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), ref _status);
             }));
         }
         
         /// Parse the sync transcript response.
         public static HwTranscript AssemblyaiParseSyncResponse(HttpResponse @resp) {
             return FfiConverterTypeHwTranscript.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(
-            FfiConverterTypeHwTranscriptionError.INSTANCE, (_status) => {
+            FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAssemblyaiParseSyncResponse(
-            FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_assemblyai_parse_sync_response(
+            FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), ref _status);
             }));
         }
         
         public static string AssemblyaiParseUploadResponse(HttpResponse @resp) {
             return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(
-            FfiConverterTypeHwTranscriptionError.INSTANCE, (_status) => {
+            FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAssemblyaiParseUploadResponse(
-            FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_assemblyai_parse_upload_response(
+            FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), ref _status);
             }));
         }
         
@@ -272,9 +271,9 @@ namespace uniffi.zalbetix_core {
         /// against the sync builder's input only.
         /// </summary>
         public static double AssemblyaiSyncMaxDurationSecs() {
-            return FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAssemblyaiSyncMaxDurationSecs( _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_assemblyai_sync_max_duration_secs( ref _status);
             }));
         }
         
@@ -282,9 +281,9 @@ namespace uniffi.zalbetix_core {
         /// The sync-path timeout in milliseconds, read fresh on every call.
         /// </summary>
         public static ulong AssemblyaiSyncTimeoutMs() {
-            return FfiConverterUInt64.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterUInt64.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAssemblyaiSyncTimeoutMs( _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_assemblyai_sync_timeout_ms( ref _status);
             }));
         }
         
@@ -292,17 +291,17 @@ namespace uniffi.zalbetix_core {
         /// Bucket a level (dBFS) into the UI label. Thresholds match the
         /// Swift `AudioMeter.bucket(for:)` byte-for-byte.
         public static string AudioBucketDbfs(double dbfs) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAudioBucketDbfs(
-            FfiConverterDouble.INSTANCE.Lower(dbfs), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_audio_bucket_dbfs(
+            FfiConverterDouble.INSTANCE.Lower(dbfs), ref _status);
             }));
         }
         
         public static double AudioMinimumDbfs() {
-            return FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAudioMinimumDbfs( _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_audio_minimum_dbfs( ref _status);
             }));
         }
         
@@ -311,9 +310,9 @@ namespace uniffi.zalbetix_core {
         /// before mixing it with their values.
         /// </summary>
         public static float AudioSilenceThreshold() {
-            return FfiConverterFloat.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterFloat.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAudioSilenceThreshold( _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_audio_silence_threshold( ref _status);
             }));
         }
         
@@ -325,10 +324,10 @@ namespace uniffi.zalbetix_core {
         /// accumulation since its mutating-update-on-callback-thread
         /// shape doesn't fit a stateless FFI.
         public static HwAudioSignalSummary AudioSummarizeSignal(HwSignalAccumulation accumulation) {
-            return FfiConverterTypeHwAudioSignalSummary.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterTypeHwAudioSignalSummary.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAudioSummarizeSignal(
-            FfiConverterTypeHwSignalAccumulation.INSTANCE.Lower(accumulation), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_audio_summarize_signal(
+            FfiConverterTypeHwSignalAccumulation.INSTANCE.Lower(accumulation), ref _status);
             }));
         }
         
@@ -337,29 +336,29 @@ namespace uniffi.zalbetix_core {
         /// converted value, not the raw linear one.
         /// </summary>
         public static double AudioToDbfs(double linear) {
-            return FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAudioToDbfs(
-            FfiConverterDouble.INSTANCE.Lower(linear), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_audio_to_dbfs(
+            FfiConverterDouble.INSTANCE.Lower(linear), ref _status);
             }));
         }
         
         /// Build the Microsoft MAI-Transcribe request. Form-multipart body.
         public static HttpRequest AzureMaiBuildTranscribeRequest(TranscribeParams @params) {
             return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(
-            FfiConverterTypeHwTranscriptionError.INSTANCE, (_status) => {
+            FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAzureMaiBuildTranscribeRequest(
-            FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_azure_mai_build_transcribe_request(
+            FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), ref _status);
             }));
         }
         
         public static HwTranscript AzureMaiParseTranscribeResponse(HttpResponse @resp) {
             return FfiConverterTypeHwTranscript.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(
-            FfiConverterTypeHwTranscriptionError.INSTANCE, (_status) => {
+            FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncAzureMaiParseTranscribeResponse(
-            FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_azure_mai_parse_transcribe_response(
+            FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), ref _status);
             }));
         }
         
@@ -368,10 +367,10 @@ namespace uniffi.zalbetix_core {
         public static HttpRequest BuildHealthRequest(HwProvider provider, string apiKey) {
             // Unlike the transcribe builders, this uses the plain helper. A failure while building
             // the probe is not mapped to HwTranscriptionException.
-            return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncBuildHealthRequest(
-            FfiConverterTypeHwProvider.INSTANCE.Lower(provider), FfiConverterString.INSTANCE.Lower(apiKey), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_build_health_request(
+            FfiConverterTypeHwProvider.INSTANCE.Lower(provider), FfiConverterString.INSTANCE.Lower(apiKey), ref _status);
             }));
         }
         
@@ -380,10 +379,10 @@ namespace uniffi.zalbetix_core {
         /// empty, the provider's default is used. The `base_url` is used verbatim
         /// (caller is responsible for protocol validation at the Swift boundary).
         public static HttpRequest BuildHealthRequestWithBase(HwProvider provider, string apiKey, string baseUrl) {
-            return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncBuildHealthRequestWithBase(
-            FfiConverterTypeHwProvider.INSTANCE.Lower(provider), FfiConverterString.INSTANCE.Lower(apiKey), FfiConverterString.INSTANCE.Lower(baseUrl), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_build_health_request_with_base(
+            FfiConverterTypeHwProvider.INSTANCE.Lower(provider), FfiConverterString.INSTANCE.Lower(apiKey), FfiConverterString.INSTANCE.Lower(baseUrl), ref _status);
             }));
         }
         
@@ -395,10 +394,10 @@ namespace uniffi.zalbetix_core {
         /// `build_system_prompt`. Returns empty string when the user has
         /// no profile to share.
         public static string BuildSystemInfo(PromptContext ctx) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncBuildSystemInfo(
-            FfiConverterTypePromptContext.INSTANCE.Lower(ctx), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_build_system_info(
+            FfiConverterTypePromptContext.INSTANCE.Lower(ctx), ref _status);
             }));
         }
         
@@ -412,10 +411,10 @@ namespace uniffi.zalbetix_core {
         /// boundary explicit and letting models treat each piece of
         /// user-supplied content with appropriate priority.
         public static string BuildSystemPrompt(PromptContext ctx) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncBuildSystemPrompt(
-            FfiConverterTypePromptContext.INSTANCE.Lower(ctx), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_build_system_prompt(
+            FfiConverterTypePromptContext.INSTANCE.Lower(ctx), ref _status);
             }));
         }
         
@@ -427,29 +426,29 @@ namespace uniffi.zalbetix_core {
             // The error is lifted and returned as a value, not thrown, and the plain helper is
             // used. The caller decides whether to throw the result, and a failure inside the
             // classification itself is not reported as HwTranscriptionException.
-            return FfiConverterTypeHwTranscriptionError.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterTypeHwTranscriptionError.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncClassifyError(
-            FfiConverterUInt16.INSTANCE.Lower(status), FfiConverterString.INSTANCE.Lower(body), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_classify_error(
+            FfiConverterUInt16.INSTANCE.Lower(status), FfiConverterString.INSTANCE.Lower(body), ref _status);
             }));
         }
         
         /// Lookup the provider's default model record. The Swift wrapper maps
         /// this into a `CloudPPModel` (id, display, emoji, prompt).
         public static PpModel? CloudPpDefaultModel(string id) {
-            return FfiConverterOptionalTypePpModel.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterOptionalTypePpModel.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudPpDefaultModel(
-            FfiConverterString.INSTANCE.Lower(id), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_pp_default_model(
+            FfiConverterString.INSTANCE.Lower(id), ref _status);
             }));
         }
         
         /// True when the catalog marks this provider as enabled.
         public static bool CloudPpIsEnabled(string id) {
-            return FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudPpIsEnabled(
-            FfiConverterString.INSTANCE.Lower(id), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_pp_is_enabled(
+            FfiConverterString.INSTANCE.Lower(id), ref _status);
             }));
         }
         
@@ -462,20 +461,20 @@ namespace uniffi.zalbetix_core {
         /// hand-off must fall back to `.sourceMode` for empty / unknown
         /// `model_id`.
         public static string? CloudPpLlmModelHeader(string id, string modelId) {
-            return FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudPpLlmModelHeader(
-            FfiConverterString.INSTANCE.Lower(id), FfiConverterString.INSTANCE.Lower(modelId), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_pp_llm_model_header(
+            FfiConverterString.INSTANCE.Lower(id), FfiConverterString.INSTANCE.Lower(modelId), ref _status);
             }));
         }
         
         /// Wire `llmProvider` name for a cloud-PP provider id, or `None` if
         /// the id is not registered.
         public static string? CloudPpLlmProvider(string id) {
-            return FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudPpLlmProvider(
-            FfiConverterString.INSTANCE.Lower(id), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_pp_llm_provider(
+            FfiConverterString.INSTANCE.Lower(id), ref _status);
             }));
         }
         
@@ -484,44 +483,44 @@ namespace uniffi.zalbetix_core {
         /// `SpeechModel.cloudPPModel(for:modelId:)` plus the fallback to the
         /// provider default in `resolveSelectedCloudPPModelId`.
         public static PpModel? CloudPpModel(string id, string modelId) {
-            return FfiConverterOptionalTypePpModel.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterOptionalTypePpModel.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudPpModel(
-            FfiConverterString.INSTANCE.Lower(id), FfiConverterString.INSTANCE.Lower(modelId), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_pp_model(
+            FfiConverterString.INSTANCE.Lower(id), FfiConverterString.INSTANCE.Lower(modelId), ref _status);
             }));
         }
         
         /// All models offered by a provider, in declaration order.
         public static List<PpModel> CloudPpModels(string id) {
-            return FfiConverterSequenceTypePpModel.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterSequenceTypePpModel.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudPpModels(
-            FfiConverterString.INSTANCE.Lower(id), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_pp_models(
+            FfiConverterString.INSTANCE.Lower(id), ref _status);
             }));
         }
         
         /// Cloud PP providers for the mode + settings pickers.
         public static List<PpProvider> CloudPpPickerProviders() {
-            return FfiConverterSequenceTypePpProvider.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterSequenceTypePpProvider.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudPpPickerProviders( _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_pp_picker_providers( ref _status);
             }));
         }
         
         /// All registered cloud-PP providers in display order.
         public static List<PpProvider> CloudPpProviders() {
-            return FfiConverterSequenceTypePpProvider.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterSequenceTypePpProvider.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudPpProviders( _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_pp_providers( ref _status);
             }));
         }
         
         /// Vendor groups for Zalbetix Cloud 2.0 picker rendering
         /// (`type == .cloudTier`).
         public static List<SttVendorGroup> CloudSttCloudTierVendorGroups() {
-            return FfiConverterSequenceTypeSttVendorGroup.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterSequenceTypeSttVendorGroup.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudSttCloudTierVendorGroups( _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_stt_cloud_tier_vendor_groups( ref _status);
             }));
         }
         
@@ -530,20 +529,20 @@ namespace uniffi.zalbetix_core {
             // The result is a rate, so callers scale it by duration in minutes. At 0.5 per minute,
             // a 90-second clip costs 1.5 × 0.5 = 0.75. An unknown id prices as 0, the same as a
             // free entry, so use CloudSttEntry to tell the two apart.
-            return FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudSttCreditsPerMinute(
-            FfiConverterString.INSTANCE.Lower(id), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_stt_credits_per_minute(
+            FfiConverterString.INSTANCE.Lower(id), ref _status);
             }));
         }
         
         /// Per-(provider, model_id) credit cost; lets Gemini's two tiers map to
         /// distinct credit rates instead of the cheap cloud-native fallback.
         public static double CloudSttCreditsPerMinuteForModel(string id, string modelId) {
-            return FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterDouble.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudSttCreditsPerMinuteForModel(
-            FfiConverterString.INSTANCE.Lower(id), FfiConverterString.INSTANCE.Lower(modelId), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_stt_credits_per_minute_for_model(
+            FfiConverterString.INSTANCE.Lower(id), FfiConverterString.INSTANCE.Lower(modelId), ref _status);
             }));
         }
         
@@ -553,10 +552,10 @@ namespace uniffi.zalbetix_core {
         /// multipart array shape (Groq / AssemblyAI / Deepgram-legacy
         /// `keyterm`).
         public static string? CloudSttCustomVocabularyFieldName(string id) {
-            return FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudSttCustomVocabularyFieldName(
-            FfiConverterString.INSTANCE.Lower(id), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_stt_custom_vocabulary_field_name(
+            FfiConverterString.INSTANCE.Lower(id), ref _status);
             }));
         }
         
@@ -565,10 +564,10 @@ namespace uniffi.zalbetix_core {
         /// to build a request.
         /// </summary>
         public static string? CloudSttDefaultModelId(string id) {
-            return FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudSttDefaultModelId(
-            FfiConverterString.INSTANCE.Lower(id), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_stt_default_model_id(
+            FfiConverterString.INSTANCE.Lower(id), ref _status);
             }));
         }
         
@@ -578,27 +577,27 @@ namespace uniffi.zalbetix_core {
         /// or `"gemini gemini-2.5-flash"`), return the canonical entry id;
         /// otherwise return the input unchanged.
         public static string CloudSttEffectiveModeCloudProvider(string value) {
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudSttEffectiveModeCloudProvider(
-            FfiConverterString.INSTANCE.Lower(value), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_stt_effective_mode_cloud_provider(
+            FfiConverterString.INSTANCE.Lower(value), ref _status);
             }));
         }
         
         /// All canonical entries (snapshot). Used by Swift `CloudSTTSpeechModel.makeAllModels()`.
         public static List<SttEntry> CloudSttEntries() {
-            return FfiConverterSequenceTypeSttEntry.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterSequenceTypeSttEntry.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudSttEntries( _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_stt_entries( ref _status);
             }));
         }
         
         /// Lookup by canonical id; None if not known.
         public static SttEntry? CloudSttEntry(string id) {
-            return FfiConverterOptionalTypeSttEntry.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterOptionalTypeSttEntry.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudSttEntry(
-            FfiConverterString.INSTANCE.Lower(id), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_stt_entry(
+            FfiConverterString.INSTANCE.Lower(id), ref _status);
             }));
         }
         
@@ -606,10 +605,10 @@ namespace uniffi.zalbetix_core {
         /// reverse-alias table `migrate_from_aliases` seeded from
         /// SttCatalog.json at first launch. None if no entry lists the alias.
         public static SttEntry? CloudSttEntryByMigrateFrom(string @alias) {
-            return FfiConverterOptionalTypeSttEntry.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterOptionalTypeSttEntry.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudSttEntryByMigrateFrom(
-            FfiConverterString.INSTANCE.Lower(@alias), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_stt_entry_by_migrate_from(
+            FfiConverterString.INSTANCE.Lower(@alias), ref _status);
             }));
         }
         
@@ -618,19 +617,19 @@ namespace uniffi.zalbetix_core {
         public static List<string>? CloudSttLanguageCodes(string id) {
             // Null and an empty list are distinct results of the optional sequence converter.
             // Check for null before reading Count.
-            return FfiConverterOptionalSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterOptionalSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudSttLanguageCodes(
-            FfiConverterString.INSTANCE.Lower(id), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_stt_language_codes(
+            FfiConverterString.INSTANCE.Lower(id), ref _status);
             }));
         }
         
         /// Models offered by a Cloud STT id.
         public static List<SttModel> CloudSttModels(string id) {
-            return FfiConverterSequenceTypeSttModel.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterSequenceTypeSttModel.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudSttModels(
-            FfiConverterString.INSTANCE.Lower(id), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_stt_models(
+            FfiConverterString.INSTANCE.Lower(id), ref _status);
             }));
         }
         
@@ -639,10 +638,10 @@ namespace uniffi.zalbetix_core {
         /// defaulting to `"cloud"` for any unrecognised input (legacy
         /// values like `"zalbetix"` fall through to the fallback).
         public static NormalizedCloudProvider CloudSttNormalizeCloudProvider(string value) {
-            return FfiConverterTypeNormalizedCloudProvider.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterTypeNormalizedCloudProvider.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudSttNormalizeCloudProvider(
-            FfiConverterString.INSTANCE.Lower(value), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_stt_normalize_cloud_provider(
+            FfiConverterString.INSTANCE.Lower(value), ref _status);
             }));
         }
         
@@ -652,10 +651,10 @@ namespace uniffi.zalbetix_core {
         /// when the provider has no language hints (use IANA fallback); empty
         /// list when the picker is correctly hidden.
         public static List<string>? CloudSttPickerLanguageCodes(string id) {
-            return FfiConverterOptionalSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterOptionalSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudSttPickerLanguageCodes(
-            FfiConverterString.INSTANCE.Lower(id), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_stt_picker_language_codes(
+            FfiConverterString.INSTANCE.Lower(id), ref _status);
             }));
         }
         
@@ -663,10 +662,10 @@ namespace uniffi.zalbetix_core {
         /// Null means the native side returned no provider for this id.
         /// </summary>
         public static string? CloudSttProvider(string id) {
-            return FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudSttProvider(
-            FfiConverterString.INSTANCE.Lower(id), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_stt_provider(
+            FfiConverterString.INSTANCE.Lower(id), ref _status);
             }));
         }
         
@@ -678,18 +677,18 @@ namespace uniffi.zalbetix_core {
             // The model id comes first and the provider second. This is the reverse of the (id,
             // modelId) pairs used by the catalog lookups. Both are strings, so swapping them
             // compiles and just misses every alias.
-            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudSttResolveModelAlias(
-            FfiConverterString.INSTANCE.Lower(modelId), FfiConverterString.INSTANCE.Lower(provider), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_stt_resolve_model_alias(
+            FfiConverterString.INSTANCE.Lower(modelId), FfiConverterString.INSTANCE.Lower(provider), ref _status);
             }));
         }
         
         /// Streaming Cloud 2.0 picker entries (type == .cloudStreaming).
         public static List<SttEntry> CloudSttStreamingCloudTierEntries() {
-            return FfiConverterSequenceTypeSttEntry.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterSequenceTypeSttEntry.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudSttStreamingCloudTierEntries( _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_stt_streaming_cloud_tier_entries( ref _status);
             }));
         }
         
@@ -697,9 +696,9 @@ namespace uniffi.zalbetix_core {
         /// is caught by parity tests against the live backend, NOT by
         /// hardcoded checks here.
         public static List<string> CloudSttStreamingCloudTierEntryIds() {
-            return FfiConverterSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudSttStreamingCloudTierEntryIds( _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_stt_streaming_cloud_tier_entry_ids( ref _status);
             }));
         }
         
@@ -709,84 +708,84 @@ namespace uniffi.zalbetix_core {
         /// vocabulary support".
         /// </summary>
         public static bool CloudSttSupportsCustomVocabulary(string id) {
-            return FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudSttSupportsCustomVocabulary(
-            FfiConverterString.INSTANCE.Lower(id), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_stt_supports_custom_vocabulary(
+            FfiConverterString.INSTANCE.Lower(id), ref _status);
             }));
         }
         
         /// Vendor group descriptor for the canonical id, by looking up the
         /// underlying entry's `provider` then `vendorGroup(forVendorKey:)`.
         public static SttVendorGroup? CloudSttVendorGroup(string id) {
-            return FfiConverterOptionalTypeSttVendorGroup.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterOptionalTypeSttVendorGroup.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudSttVendorGroup(
-            FfiConverterString.INSTANCE.Lower(id), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_stt_vendor_group(
+            FfiConverterString.INSTANCE.Lower(id), ref _status);
             }));
         }
         
         /// Lookup a vendor group by its wire-id key. Replaces Swift
         /// `SttCatalog.vendorGroup(forVendorKey:)`.
         public static SttVendorGroup? CloudSttVendorGroupForVendorKey(string vendorKey) {
-            return FfiConverterOptionalTypeSttVendorGroup.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterOptionalTypeSttVendorGroup.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncCloudSttVendorGroupForVendorKey(
-            FfiConverterString.INSTANCE.Lower(vendorKey), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_cloud_stt_vendor_group_for_vendor_key(
+            FfiConverterString.INSTANCE.Lower(vendorKey), ref _status);
             }));
         }
         
         public static bool ContainsCjk(string text) {
-            return FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncContainsCjk(
-            FfiConverterString.INSTANCE.Lower(text), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_contains_cjk(
+            FfiConverterString.INSTANCE.Lower(text), ref _status);
             }));
         }
         
         public static HttpRequest DeepgramBuildTranscribeRequest(TranscribeParams @params) {
             return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(
-            FfiConverterTypeHwTranscriptionError.INSTANCE, (_status) => {
+            FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncDeepgramBuildTranscribeRequest(
-            FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_deepgram_build_transcribe_request(
+            FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), ref _status);
             }));
         }
         
         public static HwTranscript DeepgramParseTranscribeResponse(HttpResponse @resp) {
             return FfiConverterTypeHwTranscript.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(
-            FfiConverterTypeHwTranscriptionError.INSTANCE, (_status) => {
+            FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncDeepgramParseTranscribeResponse(
-            FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_deepgram_parse_transcribe_response(
+            FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), ref _status);
             }));
         }
         
         public static HttpRequest ElevenlabsBuildTranscribeRequest(TranscribeParams @params) {
             return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(
-            FfiConverterTypeHwTranscriptionError.INSTANCE, (_status) => {
+            FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncElevenlabsBuildTranscribeRequest(
-            FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_elevenlabs_build_transcribe_request(
+            FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), ref _status);
             }));
         }
         
         public static HwTranscript ElevenlabsParseTranscribeResponse(HttpResponse @resp) {
             return FfiConverterTypeHwTranscript.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(
-            FfiConverterTypeHwTranscriptionError.INSTANCE, (_status) => {
+            FfiConverterTypeHwTranscriptionError.INSTANCE, (ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncElevenlabsParseTranscribeResponse(
-            FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_elevenlabs_parse_transcribe_response(
+            FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), ref _status);
             }));
         }
         
         /// Determine the spelling convention for a legacy (LegacyLanguage)
         /// or any region code.
         public static HwEnglishSpelling EnglishSpellingForRegion(string region) {
-            return FfiConverterTypeHwEnglishSpelling.INSTANCE.Lift(_UniffiHelpers.RustCall((_status) => {
+            return FfiConverterTypeHwEnglishSpelling.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) => {
             
-            return UniffiGenerated.NativeMethods.UniffiUniffiFnFuncEnglishSpellingForRegion(
-            FfiConverterString.INSTANCE.Lower(region), _status);
+            return _UniFFILib.uniffi_zalbetix_core_fn_func_english_spelling_for_region(
+            FfiConverterString.INSTANCE.Lower(region), ref _status);
             }));
         }
     }
