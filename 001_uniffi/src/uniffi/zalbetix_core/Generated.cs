@@ -38,27 +38,27 @@ namespace uniffi.zalbetix_core {
                 case 3:
                     return new HwTranscriptionException.FileTooLarge();
                 case 4:
-                    // For RateLimited, the retry delay is optional. An absent delay still takes a
-                    // one-byte presence flag.
-                    return new HwTranscriptionException.RateLimited(
-                        FfiConverterOptionalUInt64.INSTANCE.Read(stream)
-                        );
-                case 5:
                     return new HwTranscriptionException.ProviderUnavailable(
                         FfiConverterUInt16.INSTANCE.Read(stream)
                         );
-                case 6:
+                case 5:
                     return new HwTranscriptionException.NoSpeech();
-                case 7:
+                case 6:
                     // For BadRequest, the status is read before the message. Swapping the two
                     // would misread the buffer.
                     return new HwTranscriptionException.BadRequest(
                         FfiConverterUInt16.INSTANCE.Read(stream), 
                         FfiConverterString.INSTANCE.Read(stream)
                         );
-                case 8:
+                case 7:
                     return new HwTranscriptionException.Parse(
                         FfiConverterString.INSTANCE.Read(stream)
+                        );
+                case 8:
+                    // For RateLimited, the retry delay is optional. An absent delay still takes a
+                    // one-byte presence flag.
+                    return new HwTranscriptionException.RateLimited(
+                        FfiConverterOptionalUInt64.INSTANCE.Read(stream)
                         );
                 // Any tag outside 1 to 8 means the buffer does not match this converter, so
                 // reading stops with an InternalException instead of guessing a variant.
@@ -83,13 +83,6 @@ namespace uniffi.zalbetix_core {
                 case HwTranscriptionException.FileTooLarge:
                     return 4;
                             
-                case HwTranscriptionException.RateLimited rateLimited:
-                    // Here the size is the tag plus the optional delay. The delay alone is 1 byte
-                    // when absent and 1 plus the inner size when present.
-                    return 4
-                        + FfiConverterOptionalUInt64.INSTANCE.AllocationSize(rateLimited.retryAfterSecs)
-                        ;
-                            
                 case HwTranscriptionException.ProviderUnavailable unavailable:
                     return 4
                         + FfiConverterUInt16.INSTANCE.AllocationSize(unavailable.status)
@@ -107,6 +100,13 @@ namespace uniffi.zalbetix_core {
                 case HwTranscriptionException.Parse parse:
                     return 4
                         + FfiConverterString.INSTANCE.AllocationSize(parse.message)
+                        ;
+                            
+                case HwTranscriptionException.RateLimited rateLimited:
+                    // Here the size is the tag plus the optional delay. The delay alone is 1 byte
+                    // when absent and 1 plus the inner size when present.
+                    return 4
+                        + FfiConverterOptionalUInt64.INSTANCE.AllocationSize(rateLimited.retryAfterSecs)
                         ;
             
                 // This is reached for a subclass not listed above or for a null value.
@@ -134,30 +134,30 @@ namespace uniffi.zalbetix_core {
                     stream.WriteInt(3);
                     return;
                 
-                case HwTranscriptionException.RateLimited rateLimited:
-                    stream.WriteInt(4);
-                    FfiConverterOptionalUInt64.INSTANCE.Write(rateLimited.retryAfterSecs, stream);
-                    return;
-                
                 case HwTranscriptionException.ProviderUnavailable unavailable:
-                    stream.WriteInt(5);
+                    stream.WriteInt(4);
                     FfiConverterUInt16.INSTANCE.Write(unavailable.status, stream);
                     return;
                 
                 case HwTranscriptionException.NoSpeech:
-                    stream.WriteInt(6);
+                    stream.WriteInt(5);
                     return;
                 
                 case HwTranscriptionException.BadRequest badRequest:
-                    stream.WriteInt(7);
+                    stream.WriteInt(6);
                     // The status goes first, then the message, matching Read.
                     FfiConverterUInt16.INSTANCE.Write(badRequest.status, stream);
                     FfiConverterString.INSTANCE.Write(badRequest.message, stream);
                     return;
                 
                 case HwTranscriptionException.Parse parse:
-                    stream.WriteInt(8);
+                    stream.WriteInt(7);
                     FfiConverterString.INSTANCE.Write(parse.message, stream);
+                    return;
+                
+                case HwTranscriptionException.RateLimited rateLimited:
+                    stream.WriteInt(8);
+                    FfiConverterOptionalUInt64.INSTANCE.Write(rateLimited.retryAfterSecs, stream);
                     return;
 
                 // This is reached for a subclass not listed above or for a null value. Nothing has

@@ -87,13 +87,6 @@ class FfiConverterTypeHwAudioFraming : FfiConverterRustBuffer<HwAudioFraming> {
 /// Member order is the wire format: a member's position plus 1 is its tag. Reordering or inserting
 /// members silently changes meaning across the native boundary.
 /// </summary>
-enum HwBlockKind: int {
-    STREAMING,
-    BEHAVIORAL,
-    QUALITY,
-    OPERATIONS,
-    WIRE
-}
 
 class FfiConverterTypeHwBlockKind : FfiConverterRustBuffer<HwBlockKind> {
     public static FfiConverterTypeHwBlockKind INSTANCE = new FfiConverterTypeHwBlockKind();
@@ -127,12 +120,6 @@ class FfiConverterTypeHwBlockKind : FfiConverterRustBuffer<HwBlockKind> {
 }
 
 
-enum HwDefaultFlagChange: int {
-    NONE,
-    ADDED,
-    REMOVED
-}
-
 class FfiConverterTypeHwDefaultFlagChange : FfiConverterRustBuffer<HwDefaultFlagChange> {
     public static FfiConverterTypeHwDefaultFlagChange INSTANCE = new FfiConverterTypeHwDefaultFlagChange();
 
@@ -159,14 +146,6 @@ class FfiConverterTypeHwDefaultFlagChange : FfiConverterRustBuffer<HwDefaultFlag
 /// <summary>
 /// NON_AZURE_HOST is at index 3, so it travels as tag 4; API_KEY_QUERY_PARAM travels as 6.
 /// </summary>
-enum HwEndpointIssue: int {
-    NONE,
-    PARSE_FAILED,
-    MISSING_HOST,
-    NON_AZURE_HOST,
-    WRONG_AUDIO_PATH,
-    API_KEY_QUERY_PARAM
-}
 
 class FfiConverterTypeHwEndpointIssue : FfiConverterRustBuffer<HwEndpointIssue> {
     public static FfiConverterTypeHwEndpointIssue INSTANCE = new FfiConverterTypeHwEndpointIssue();
@@ -191,12 +170,6 @@ class FfiConverterTypeHwEndpointIssue : FfiConverterRustBuffer<HwEndpointIssue> 
 }
 
 
-enum HwEndpointStatus: int {
-    OK,
-    WARNING,
-    ERROR
-}
-
 class FfiConverterTypeHwEndpointStatus : FfiConverterRustBuffer<HwEndpointStatus> {
     public static FfiConverterTypeHwEndpointStatus INSTANCE = new FfiConverterTypeHwEndpointStatus();
 
@@ -220,11 +193,6 @@ class FfiConverterTypeHwEndpointStatus : FfiConverterRustBuffer<HwEndpointStatus
 }
 
 
-enum HwEndpointValidationMode: int {
-    LAZY,
-    EAGER
-}
-
 class FfiConverterTypeHwEndpointValidationMode : FfiConverterRustBuffer<HwEndpointValidationMode> {
     public static FfiConverterTypeHwEndpointValidationMode INSTANCE = new FfiConverterTypeHwEndpointValidationMode();
 
@@ -247,11 +215,6 @@ class FfiConverterTypeHwEndpointValidationMode : FfiConverterRustBuffer<HwEndpoi
     }
 }
 
-
-enum HwEnglishSpelling: int {
-    BRITISH,
-    AMERICAN
-}
 
 class FfiConverterTypeHwEnglishSpelling : FfiConverterRustBuffer<HwEnglishSpelling> {
     public static FfiConverterTypeHwEnglishSpelling INSTANCE = new FfiConverterTypeHwEnglishSpelling();
@@ -280,15 +243,6 @@ class FfiConverterTypeHwEnglishSpelling : FfiConverterRustBuffer<HwEnglishSpelli
 /// Tags run from 1 for EMPTY_TEXT to 7 for NEAR_TIMEOUT. A new reason only stays compatible if it
 /// is added at the end on both sides.
 /// </summary>
-enum HwHealthReason: int {
-    EMPTY_TEXT,
-    TEXT_TOO_SHORT_FOR_AUDIO,
-    TEXT_TOO_LONG_FOR_AUDIO,
-    REPETITIVE_LOOP,
-    SPEECH_WITHOUT_TEXT,
-    LANGUAGE_MISMATCH,
-    NEAR_TIMEOUT
-}
 
 class FfiConverterTypeHwHealthReason : FfiConverterRustBuffer<HwHealthReason> {
     public static FfiConverterTypeHwHealthReason INSTANCE = new FfiConverterTypeHwHealthReason();
@@ -312,15 +266,6 @@ class FfiConverterTypeHwHealthReason : FfiConverterRustBuffer<HwHealthReason> {
     }
 }
 
-
-enum HwKind: int {
-    APP_RUN,
-    AUTOMATED_TEST,
-    COST_QUERY,
-    CC_BACKFILL,
-    ARENA,
-    PHRASE_POLISH
-}
 
 class FfiConverterTypeHwKind : FfiConverterRustBuffer<HwKind> {
     public static FfiConverterTypeHwKind INSTANCE = new FfiConverterTypeHwKind();
@@ -349,12 +294,6 @@ class FfiConverterTypeHwKind : FfiConverterRustBuffer<HwKind> {
 /// FREE here and FREE in HwLiveErrorOutcome are separate enums with separate tags (1 and 3). They
 /// are not interchangeable.
 /// </summary>
-enum HwLicenseStatus: int {
-    FREE,
-    PAID,
-    EXPIRED,
-    NEEDS_REVALIDATION
-}
 
 class FfiConverterTypeHwLicenseStatus : FfiConverterRustBuffer<HwLicenseStatus> {
     public static FfiConverterTypeHwLicenseStatus INSTANCE = new FfiConverterTypeHwLicenseStatus();
@@ -453,15 +392,6 @@ class FfiConverterTypeHwLiveError : FfiConverterRustBuffer<HwLiveException>, Cal
 /// This enum travels as a plain shifted tag: QUOTA_EXHAUSTED is 1 and TIMEOUT is 7. It is separate
 /// from the HwLiveException variants.
 /// </summary>
-enum HwLiveErrorKind: int {
-    QUOTA_EXHAUSTED,
-    RTE_FAILED,
-    CREDENTIAL_INVALID,
-    CREDENTIAL_MISSING,
-    BAD_REQUEST,
-    SERVER_FAULT,
-    TIMEOUT
-}
 
 class FfiConverterTypeHwLiveErrorKind : FfiConverterRustBuffer<HwLiveErrorKind> {
     public static FfiConverterTypeHwLiveErrorKind INSTANCE = new FfiConverterTypeHwLiveErrorKind();
@@ -489,11 +419,6 @@ class FfiConverterTypeHwLiveErrorKind : FfiConverterRustBuffer<HwLiveErrorKind> 
 /// <summary>
 /// PENDING, CHARGED and FREE travel as tags 1, 2 and 3; any other tag is rejected on read.
 /// </summary>
-enum HwLiveErrorOutcome: int {
-    PENDING,
-    CHARGED,
-    FREE
-}
 
 class FfiConverterTypeHwLiveErrorOutcome : FfiConverterRustBuffer<HwLiveErrorOutcome> {
     public static FfiConverterTypeHwLiveErrorOutcome INSTANCE = new FfiConverterTypeHwLiveErrorOutcome();

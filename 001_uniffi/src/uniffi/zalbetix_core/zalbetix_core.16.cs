@@ -9,11 +9,6 @@ namespace uniffi.zalbetix_core;
 /// Declaration order is the wire format, because each member is sent as its position plus one.
 /// Reordering, inserting or removing a member shifts the code of every member after it.
 /// </summary>
-public enum HwLiveProvider {
-    DEEPGRAM,
-    ELEVEN_LABS,
-    SONIOX
-}
 
 class FfiConverterTypeHwLiveProvider: FfiConverterRustBuffer<HwLiveProvider> {
     public static FfiConverterTypeHwLiveProvider INSTANCE = new FfiConverterTypeHwLiveProvider();
@@ -153,11 +148,6 @@ class FfiConverterTypeHwLiveStopStep : FfiConverterRustBuffer<HwLiveStopStep>
 /// <summary>
 /// UNKNOWN_SESSION is sent as 1, SCOPE_MISMATCH as 2 and ALREADY_UPGRADED as 3.
 /// </summary>
-public enum HwLiveUpgradeRefusal {
-    UNKNOWN_SESSION,
-    SCOPE_MISMATCH,
-    ALREADY_UPGRADED
-}
 
 class FfiConverterTypeHwLiveUpgradeRefusal: FfiConverterRustBuffer<HwLiveUpgradeRefusal> {
     public static FfiConverterTypeHwLiveUpgradeRefusal INSTANCE = new FfiConverterTypeHwLiveUpgradeRefusal();
@@ -290,13 +280,6 @@ class FfiConverterTypeHwLlmError : FfiConverterRustBuffer<HwLlmException>, CallS
 /// These are sent as 1 through 5, from GOOGLE to HYPER_API. Moving LOCAL, for example, would change
 /// the provider the native side sees.
 /// </summary>
-public enum HwLlmProvider {
-    GOOGLE,
-    OPEN_AI,
-    LOCAL,
-    PRIVATE_LLM,
-    HYPER_API
-}
 
 class FfiConverterTypeHwLlmProvider: FfiConverterRustBuffer<HwLlmProvider> {
     public static FfiConverterTypeHwLlmProvider INSTANCE = new FfiConverterTypeHwLlmProvider();
@@ -324,12 +307,6 @@ class FfiConverterTypeHwLlmProvider: FfiConverterRustBuffer<HwLlmProvider> {
 /// These are sent as 1 through 4, and PRIVATE_LLM is 4. These codes are separate from the codes of
 /// HwLlmProvider even where the names match.
 /// </summary>
-public enum HwLlmWireProtocol {
-    OPEN_AI_COMPATIBLE,
-    GOOGLE,
-    ANTHROPIC,
-    PRIVATE_LLM
-}
 
 class FfiConverterTypeHwLlmWireProtocol: FfiConverterRustBuffer<HwLlmWireProtocol> {
     public static FfiConverterTypeHwLlmWireProtocol INSTANCE = new FfiConverterTypeHwLlmWireProtocol();
@@ -355,12 +332,6 @@ class FfiConverterTypeHwLlmWireProtocol: FfiConverterRustBuffer<HwLlmWireProtoco
 /// <summary>
 /// AUTO is sent as 1 and CPU as 4.
 /// </summary>
-public enum HwLocalApiEngineId {
-    AUTO,
-    METAL,
-    COREML,
-    CPU
-}
 
 class FfiConverterTypeHwLocalApiEngineId: FfiConverterRustBuffer<HwLocalApiEngineId> {
     public static FfiConverterTypeHwLocalApiEngineId INSTANCE = new FfiConverterTypeHwLocalApiEngineId();
@@ -388,25 +359,6 @@ class FfiConverterTypeHwLocalApiEngineId: FfiConverterRustBuffer<HwLocalApiEngin
 /// There are seventeen codes, sent as 1 through 17. UNAUTHORIZED is 1 and CANCELLED is 17. TIMEOUT
 /// is 13 here, but 2 in HwLocalApiTranscriptionFailureReason.
 /// </summary>
-public enum HwLocalApiErrorCode {
-    UNAUTHORIZED,
-    INVALID_TOKEN,
-    UNSUPPORTED_CONTENT_TYPE,
-    PAYLOAD_TOO_LARGE,
-    AUDIO_TOO_LONG,
-    INVALID_REQUEST,
-    MISSING_CONTEXT,
-    PROMPT_TOO_LARGE,
-    UNSUPPORTED_MODE,
-    ACTION_UNAUTHORIZED,
-    ASSIST_ACTION_REQUIRED,
-    ENGINE_UNAVAILABLE,
-    TIMEOUT,
-    RATE_LIMITED,
-    INTERNAL_ERROR,
-    CONVERGENCE_ERROR,
-    CANCELLED
-}
 
 class FfiConverterTypeHwLocalApiErrorCode: FfiConverterRustBuffer<HwLocalApiErrorCode> {
     public static FfiConverterTypeHwLocalApiErrorCode INSTANCE = new FfiConverterTypeHwLocalApiErrorCode();
@@ -433,12 +385,6 @@ class FfiConverterTypeHwLocalApiErrorCode: FfiConverterRustBuffer<HwLocalApiErro
 /// <summary>
 /// These are sent as 1 through 4, and HYPERVOICE_LEGACY_BASE_PROMPT_OVERRIDE is 4.
 /// </summary>
-public enum HwLocalApiModeKeyClass {
-    VOICE_WORD_RULES,
-    VOICE_BASE_CORRECTION,
-    VOICE_COMPREHENSIVE,
-    HYPERVOICE_LEGACY_BASE_PROMPT_OVERRIDE
-}
 
 class FfiConverterTypeHwLocalApiModeKeyClass: FfiConverterRustBuffer<HwLocalApiModeKeyClass> {
     public static FfiConverterTypeHwLocalApiModeKeyClass INSTANCE = new FfiConverterTypeHwLocalApiModeKeyClass();
@@ -465,10 +411,6 @@ class FfiConverterTypeHwLocalApiModeKeyClass: FfiConverterRustBuffer<HwLocalApiM
 /// <summary>
 /// TRANSFORM is sent as 1 and ASSIST as 2.
 /// </summary>
-public enum HwLocalApiModeOperation {
-    TRANSFORM,
-    ASSIST
-}
 
 class FfiConverterTypeHwLocalApiModeOperation: FfiConverterRustBuffer<HwLocalApiModeOperation> {
     public static FfiConverterTypeHwLocalApiModeOperation INSTANCE = new FfiConverterTypeHwLocalApiModeOperation();
@@ -495,12 +437,6 @@ class FfiConverterTypeHwLocalApiModeOperation: FfiConverterRustBuffer<HwLocalApi
 /// <summary>
 /// ALLOW is sent as 1. The three rejections follow as 2, 3 and 4.
 /// </summary>
-public enum HwLocalApiOriginDecision {
-    ALLOW,
-    REJECT_MALFORMED,
-    REJECT_FOREIGN,
-    REJECT_MISSING
-}
 
 class FfiConverterTypeHwLocalApiOriginDecision: FfiConverterRustBuffer<HwLocalApiOriginDecision> {
     public static FfiConverterTypeHwLocalApiOriginDecision INSTANCE = new FfiConverterTypeHwLocalApiOriginDecision();
@@ -586,12 +522,6 @@ class FfiConverterTypeHwLocalApiTokenError : FfiConverterRustBuffer<HwLocalApiTo
 /// <summary>
 /// These are sent as 1 through 4, from INFERENCE_ERROR to MODEL_ERROR.
 /// </summary>
-public enum HwLocalApiTranscriptionFailureReason {
-    INFERENCE_ERROR,
-    TIMEOUT,
-    CANCELLED,
-    MODEL_ERROR
-}
 
 class FfiConverterTypeHwLocalApiTranscriptionFailureReason: FfiConverterRustBuffer<HwLocalApiTranscriptionFailureReason> {
     public static FfiConverterTypeHwLocalApiTranscriptionFailureReason INSTANCE = new FfiConverterTypeHwLocalApiTranscriptionFailureReason();
@@ -617,11 +547,6 @@ class FfiConverterTypeHwLocalApiTranscriptionFailureReason: FfiConverterRustBuff
 /// <summary>
 /// NAME_UNCHANGED is sent as 1, MIGRATE as 2 and PRESERVE as 3.
 /// </summary>
-public enum HwModeNameChange {
-    NAME_UNCHANGED,
-    MIGRATE,
-    PRESERVE
-}
 
 class FfiConverterTypeHwModeNameChange: FfiConverterRustBuffer<HwModeNameChange> {
     public static FfiConverterTypeHwModeNameChange INSTANCE = new FfiConverterTypeHwModeNameChange();
@@ -647,10 +572,6 @@ class FfiConverterTypeHwModeNameChange: FfiConverterRustBuffer<HwModeNameChange>
 /// <summary>
 /// HW_NSO_VALID is sent as 1 and HW_NSO_UNSAFE as 2. Wire 0 never decodes.
 /// </summary>
-public enum HwNoSpeechOutcome {
-    HW_NSO_VALID,
-    HW_NSO_UNSAFE
-}
 
 class FfiConverterTypeHwNoSpeechOutcome: FfiConverterRustBuffer<HwNoSpeechOutcome> {
     public static FfiConverterTypeHwNoSpeechOutcome INSTANCE = new FfiConverterTypeHwNoSpeechOutcome();

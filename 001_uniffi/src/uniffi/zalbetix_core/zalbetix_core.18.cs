@@ -1,7 +1,6 @@
 using System;
 
 namespace uniffi.zalbetix_core {
-    using RustBuffer = UniffiRustBuffer;
 
 
 
@@ -214,14 +213,6 @@ namespace uniffi.zalbetix_core {
     /// <summary>
     /// Declaration order fixes the wire values, RELEASE = 1 through RESET = 5.
     /// </summary>
-    enum HwPttReason {
-        
-        RELEASE,
-        USAGE_SUPPRESSED,
-        RETRIGGER,
-        INTERFERENCE,
-        RESET
-    }
 
     /// <summary>
     /// The enum has no payload, so its whole wire form is the 4-byte one-based value.
@@ -257,14 +248,6 @@ namespace uniffi.zalbetix_core {
     /// <summary>
     /// Declaration order fixes the wire values, PRESS = 1 through RESET = 5.
     /// </summary>
-    enum HwPttSignal {
-        
-        PRESS,
-        BOUNDARY,
-        RELEASE,
-        INTERFERENCE,
-        RESET
-    }
 
     class FfiConverterTypeHwPttSignal: FfiConverterRustBuffer<HwPttSignal> {
         public static FfiConverterTypeHwPttSignal INSTANCE = new FfiConverterTypeHwPttSignal();
@@ -289,14 +272,6 @@ namespace uniffi.zalbetix_core {
     /// <summary>
     /// Declaration order fixes the wire values, IDLE = 1 through LATCHED = 5.
     /// </summary>
-    enum HwPttState {
-        
-        IDLE,
-        ACTIVATING,
-        ACTIVE,
-        LATCHING,
-        LATCHED
-    }
 
     class FfiConverterTypeHwPttState: FfiConverterRustBuffer<HwPttState> {
         public static FfiConverterTypeHwPttState INSTANCE = new FfiConverterTypeHwPttState();
@@ -321,12 +296,6 @@ namespace uniffi.zalbetix_core {
     /// <summary>
     /// Declaration order fixes the wire values, ACTIVATION = 1 through KEY_UP_DEBOUNCE = 3.
     /// </summary>
-    enum HwPttTimer {
-        
-        ACTIVATION,
-        LATCH_TIMEOUT,
-        KEY_UP_DEBOUNCE
-    }
 
     class FfiConverterTypeHwPttTimer: FfiConverterRustBuffer<HwPttTimer> {
         public static FfiConverterTypeHwPttTimer INSTANCE = new FfiConverterTypeHwPttTimer();
@@ -352,11 +321,6 @@ namespace uniffi.zalbetix_core {
     /// CANCEL is written as 1 and START as 2, so swapping these members swaps their meaning on the
     /// wire.
     /// </summary>
-    enum HwPttTimerAction {
-        
-        CANCEL,
-        START
-    }
 
     class FfiConverterTypeHwPttTimerAction: FfiConverterRustBuffer<HwPttTimerAction> {
         public static FfiConverterTypeHwPttTimerAction INSTANCE = new FfiConverterTypeHwPttTimerAction();
@@ -439,16 +403,6 @@ namespace uniffi.zalbetix_core {
         }
     }
     // Per-chunk lifecycle states.
-    enum HwTranscriptStatus {
-        
-        /// <summary>
-        /// Declaration order fixes the wire values, PENDING = 1 through FAILED = 4.
-        /// </summary>
-        PENDING,
-        IN_FLIGHT,
-        COMPLETED,
-        FAILED
-    }
 
     class FfiConverterTypeHwTranscriptStatus: FfiConverterRustBuffer<HwTranscriptStatus> {
         public static FfiConverterTypeHwTranscriptStatus INSTANCE = new FfiConverterTypeHwTranscriptStatus();
@@ -553,123 +507,8 @@ namespace uniffi.zalbetix_core {
 
         public class RateLimited : HwTranscriptionException {
             public ulong? @retryAfterSecs;
-        }
-    }
-
-    /// <summary>
-    /// Also a CallStatusErrorHandler, so a native call's error buffer can be decoded into the
-    /// matching exception variant.
-    /// </summary>
-    class FfiConverterTypeHwTranscriptionError : FfiConverterRustBuffer<HwTranscriptionException>, CallStatusErrorHandler<HwTranscriptionException> {
-        public static FfiConverterTypeHwTranscriptionError INSTANCE = new FfiConverterTypeHwTranscriptionError();
-
-        public override HwTranscriptionException Read(BigEndianStream stream) {
-            var value = stream.ReadInt();
-            switch (value) {
-                case 1:
-                return new HwTranscriptionException.Unauthorized();
-                case 2:
-                return new HwTranscriptionException.QuotaExceeded();
-                case 3:
-                return new HwTranscriptionException.FileTooLarge();
-                case 4:
-                return new HwTranscriptionException.ProviderUnavailable(
-                    FfiConverterUShort.INSTANCE.Read(stream)
-                    );
-                case 5:
-                return new HwTranscriptionException.NoSpeech();
-                case 6:
-                // Fields are read in declaration order, status then message, matching Write.
-                // Swapping them would misread the stream.
-                return new HwTranscriptionException.BadRequest(
-                    FfiConverterUShort.INSTANCE.Read(stream), 
-                    FfiConverterString.INSTANCE.Read(stream)
-                    );
-                case 7:
-                return new HwTranscriptionException.Parse(
-                    FfiConverterString.INSTANCE.Read(stream)
-                    );
-                case 8:
-                return new HwTranscriptionException.RateLimited(
-                    FfiConverterOptionalULong.INSTANCE.Read(stream)
-                    );
-                default:
-                throw new InternalException(String.Format("invalid error value '{0}' in FfiConverterTypeHwTranscriptionError.Read()", value));
-            }
-        }
-
-        public override int AllocationSize(HwTranscriptionException value) {
-            switch (value) {
-                case HwTranscriptionException.Unauthorized:
-                    return 4;
-                case HwTranscriptionException.QuotaExceeded:
-                    return 4;
-                case HwTranscriptionException.FileTooLarge:
-                    return 4;
-                // Tag plus the u16 status: 4 + 2 = 6 bytes.
-                case HwTranscriptionException.ProviderUnavailable temp_PROVIDER_UNAVAILABLE:
-                    return
-                        4
-                        + FfiConverterUShort.INSTANCE.AllocationSize(temp_PROVIDER_UNAVAILABLE.@status);
-                case HwTranscriptionException.NoSpeech:
-                    return 4;
-                // The string's size comes from its converter and grows with the message length, so
-                // this total differs per value.
-                case HwTranscriptionException.BadRequest temp_BAD_REQUEST:
-                    return
-                        4
-                        + FfiConverterUShort.INSTANCE.AllocationSize(temp_BAD_REQUEST.@status)
-                        + FfiConverterString.INSTANCE.AllocationSize(temp_BAD_REQUEST.@message);
-                case HwTranscriptionException.Parse temp_PARSE:
-                    return
-                        4
-                        + FfiConverterString.INSTANCE.AllocationSize(temp_PARSE.@message);
-                case HwTranscriptionException.RateLimited temp_RATE_LIMITED:
-                    return
-                        4
-                        + FfiConverterOptionalULong.INSTANCE.AllocationSize(temp_RATE_LIMITED.@retryAfterSecs);
-                default:
-                    throw new InternalException(String.Format("invalid error value '{0}' in FfiConverterTypeHwTranscriptionError.AllocationSize()", value));
-            }
-        }
-
-        /// <summary>
-        /// Tags 1 to 8 here must mirror Read, and each variant's payload fields follow its tag in
-        /// declaration order.
-        /// </summary>
-        public override void Write(HwTranscriptionException value, BigEndianStream stream) {
-            switch (value) {
-                case HwTranscriptionException.Unauthorized unauthorized:
-                    stream.WriteInt(1);
-                    return;
-                case HwTranscriptionException.QuotaExceeded quotaExceeded:
-                    stream.WriteInt(2);
-                    return;
-                case HwTranscriptionException.FileTooLarge fileTooLarge:
-                    stream.WriteInt(3);
-                    return;
-                case HwTranscriptionException.ProviderUnavailable temp_PROVIDER_UNAVAILABLE:
-                    stream.WriteInt(4);
-                    FfiConverterUShort.INSTANCE.Write(temp_PROVIDER_UNAVAILABLE.@status, stream);
-                    return;
-                case HwTranscriptionException.NoSpeech noSpeech:
-                    stream.WriteInt(5);
-                    return;
-                case HwTranscriptionException.BadRequest temp_BAD_REQUEST:
-                    stream.WriteInt(6);
-                    FfiConverterUShort.INSTANCE.Write(temp_BAD_REQUEST.@status, stream);
-                    FfiConverterString.INSTANCE.Write(temp_BAD_REQUEST.@message, stream);
-                    return;
-                case HwTranscriptionException.Parse temp_PARSE:
-                    stream.WriteInt(7);
-                    FfiConverterString.INSTANCE.Write(temp_PARSE.@message, stream);
-                    return;
-                case HwTranscriptionException.RateLimited temp_RATE_LIMITED:
-                    stream.WriteInt(8);
-                    FfiConverterOptionalULong.INSTANCE.Write(temp_RATE_LIMITED.@retryAfterSecs, stream);
-                    return;
-                default:
-                    throw new InternalException(String.Format("invalid error value '{0}' in FfiConverterTypeHwTranscriptionError.Write()", value));
+            public RateLimited(ulong? @retryAfterSecs): base("@retryAfterSecs=" + @retryAfterSecs) {
+                this.@retryAfterSecs = @retryAfterSecs;
             }
         }
     }

@@ -203,7 +203,5 @@ internal class FfiConverterTypeHwSignalAccumulation: FfiConverterRustBuffer<HwSi
 
 
 
-internal record HwStatsTranscript(long createdAtLocalEpochSeconds, uint wordCount, double durationSeconds, HwTranscriptStatus status): IEquatable<HwStatsTranscript> {
-}
 } // namespace uniffi.zalbetix_core
 #pragma warning restore 8625, 8603, 1591
