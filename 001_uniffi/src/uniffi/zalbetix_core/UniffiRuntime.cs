@@ -223,7 +223,7 @@ internal class FfiConverterString : FfiConverter<string, RustBuffer> {
 
     public override unsafe string Lift(RustBuffer value) {
         try {
-            return Encoding.UTF8.GetString((byte*)value.data, (int)value.len);
+            return value.len == 0 ? "" : Encoding.UTF8.GetString((byte*)value.data, (int)value.len);
         } finally {
             RustBuffer.Free(value);
         }
@@ -275,12 +275,12 @@ internal class UniffiContractChecksumException : UniffiException {
 /// <summary>
 /// Error handler for calls without an error type: a code-1 status is then unexpected.
 /// </summary>
-internal class NullCallStatusErrorHandler : CallStatusErrorHandler<UniffiException> {
+internal class NullCallStatusErrorHandler : CallStatusErrorHandler<InternalException> {
     public static NullCallStatusErrorHandler INSTANCE = new NullCallStatusErrorHandler();
 
-    public UniffiException Lift(RustBuffer error_buf) {
+    public InternalException Lift(RustBuffer error_buf) {
         RustBuffer.Free(error_buf);
-        return new UniffiException("library has returned an error not declared in UNIFFI interface file");
+        return new InternalException("library has returned an error not declared in UNIFFI interface file");
     }
 }
 
