@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using RustCallStatus = uniffi.zalbetix_core.UniffiRustCallStatus;
+using _UniffiLib = uniffi.zalbetix_core._UniFFILib;
 
 namespace uniffi.zalbetix_core;
 
@@ -11,8 +13,8 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static HwEnglishSpelling EnglishSpellingFromRaw(string raw) {
         return FfiConverterTypeHwEnglishSpelling.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_english_spelling_from_raw(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_english_spelling_from_raw(
                         FfiConverterString.INSTANCE.Lower(raw), ref _status)
 ));
     }
@@ -23,8 +25,8 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static string EnglishSpellingRawValue(HwEnglishSpelling spelling) {
         return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_english_spelling_raw_value(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_english_spelling_raw_value(
                         FfiConverterTypeHwEnglishSpelling.INSTANCE.Lower(spelling), ref _status)
 ));
     }
@@ -35,8 +37,8 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static CompletionEvaluation EvaluateCompletion(string original, string content, CompletionState state) {
         return FfiConverterTypeCompletionEvaluation.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_evaluate_completion(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_evaluate_completion(
                         FfiConverterString.INSTANCE.Lower(original),
                         FfiConverterString.INSTANCE.Lower(content),
                         FfiConverterTypeCompletionState.INSTANCE.Lower(state), ref _status)
@@ -50,8 +52,8 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static CompletionEvaluation EvaluateLlmResponseJson(WireProtocol wireProtocol, string responseJson, string original) {
         return FfiConverterTypeCompletionEvaluation.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_evaluate_llm_response_json(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_evaluate_llm_response_json(
                         FfiConverterTypeWireProtocol.INSTANCE.Lower(wireProtocol),
                         FfiConverterString.INSTANCE.Lower(responseJson),
                         FfiConverterString.INSTANCE.Lower(original), ref _status)
@@ -60,16 +62,16 @@ internal static partial class ZalbetixCoreMethods {
 
     public static string ExtractCleanedFromWrapped(string text) {
         return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_extract_cleaned_from_wrapped(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_extract_cleaned_from_wrapped(
                         FfiConverterString.INSTANCE.Lower(text), ref _status)
 ));
     }
 
     public static string FinalizeStreamingText(string text) {
         return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_finalize_streaming_text(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_finalize_streaming_text(
                         FfiConverterString.INSTANCE.Lower(text), ref _status)
 ));
     }
@@ -83,8 +85,8 @@ internal static partial class ZalbetixCoreMethods {
         // gets the typed transcription error instead of a bare status. All other build and parse
         // calls that use RustCallWithError share this error type.
         return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE,
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_gemini_build_delete_request(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_gemini_build_delete_request(
                         FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params),
                         FfiConverterString.INSTANCE.Lower(name), ref _status)
 ));
@@ -96,8 +98,8 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static HttpRequest GeminiBuildGenerateRequest(TranscribeParams @params, GeminiFile @file) {
         return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE,
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_gemini_build_generate_request(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_gemini_build_generate_request(
                         FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params),
                         FfiConverterTypeGeminiFile.INSTANCE.Lower(@file), ref _status)
 ));
@@ -105,8 +107,8 @@ internal static partial class ZalbetixCoreMethods {
 
     public static HttpRequest GeminiBuildPollRequest(TranscribeParams @params, string name) {
         return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE,
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_gemini_build_poll_request(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_gemini_build_poll_request(
                         FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params),
                         FfiConverterString.INSTANCE.Lower(name), ref _status)
 ));
@@ -114,8 +116,8 @@ internal static partial class ZalbetixCoreMethods {
 
     public static string GeminiBuildPrompt(TranscribeParams @params) {
         return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_gemini_build_prompt(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_gemini_build_prompt(
                         FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), ref _status)
 ));
     }
@@ -126,8 +128,8 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static HttpRequest GeminiBuildUploadBytesRequest(TranscribeParams @params, string uploadUrl) {
         return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE,
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_gemini_build_upload_bytes_request(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_gemini_build_upload_bytes_request(
                         FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params),
                         FfiConverterString.INSTANCE.Lower(uploadUrl), ref _status)
 ));
@@ -141,16 +143,16 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static HttpRequest GeminiBuildUploadStartRequest(TranscribeParams @params) {
         return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE,
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_gemini_build_upload_start_request(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_gemini_build_upload_start_request(
                         FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), ref _status)
 ));
     }
 
     public static HwTranscript GeminiParseGenerateResponse(HttpResponse resp) {
         return FfiConverterTypeHwTranscript.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE,
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_gemini_parse_generate_response(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_gemini_parse_generate_response(
                         FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), ref _status)
 ));
     }
@@ -161,24 +163,24 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static GeminiFilePollOutcome GeminiParsePollResponse(HttpResponse resp) {
         return FfiConverterTypeGeminiFilePollOutcome.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE,
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_gemini_parse_poll_response(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_gemini_parse_poll_response(
                         FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), ref _status)
 ));
     }
 
     public static GeminiFile GeminiParseUploadBytesResponse(HttpResponse resp) {
         return FfiConverterTypeGeminiFile.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE,
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_gemini_parse_upload_bytes_response(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_gemini_parse_upload_bytes_response(
                         FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), ref _status)
 ));
     }
 
     public static string GeminiParseUploadStartResponse(HttpResponse resp) {
         return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE,
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_gemini_parse_upload_start_response(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_gemini_parse_upload_start_response(
                         FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), ref _status)
 ));
     }
@@ -189,16 +191,16 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static HttpRequest GeminiTranscribeBuildTranscribeRequest(TranscribeParams @params) {
         return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE,
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_gemini_transcribe_build_transcribe_request(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_gemini_transcribe_build_transcribe_request(
                         FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), ref _status)
 ));
     }
 
     public static HwTranscript GeminiTranscribeParseTranscribeResponse(HttpResponse resp) {
         return FfiConverterTypeHwTranscript.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE,
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_gemini_transcribe_parse_transcribe_response(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_gemini_transcribe_parse_transcribe_response(
                         FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), ref _status)
 ));
     }
@@ -210,63 +212,63 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static HttpRequest GoogleChirpBuildTranscribeRequest(TranscribeParams @params) {
         return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE,
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_google_chirp_build_transcribe_request(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_google_chirp_build_transcribe_request(
                         FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), ref _status)
 ));
     }
 
     public static HwTranscript GoogleChirpParseTranscribeResponse(HttpResponse resp) {
         return FfiConverterTypeHwTranscript.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE,
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_google_chirp_parse_transcribe_response(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_google_chirp_parse_transcribe_response(
                         FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), ref _status)
 ));
     }
 
     public static HttpRequest GrokBuildTranscribeRequest(TranscribeParams @params) {
         return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE,
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_grok_build_transcribe_request(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_grok_build_transcribe_request(
                         FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), ref _status)
 ));
     }
 
     public static HwTranscript GrokParseTranscribeResponse(HttpResponse resp) {
         return FfiConverterTypeHwTranscript.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE,
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_grok_parse_transcribe_response(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_grok_parse_transcribe_response(
                         FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), ref _status)
 ));
     }
 
     public static HttpRequest GroqBuildTranscribeRequest(TranscribeParams @params) {
         return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE,
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_groq_build_transcribe_request(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_groq_build_transcribe_request(
                         FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), ref _status)
 ));
     }
 
     public static HwTranscript GroqParseTranscribeResponse(HttpResponse resp) {
         return FfiConverterTypeHwTranscript.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE,
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_groq_parse_transcribe_response(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_groq_parse_transcribe_response(
                         FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), ref _status)
 ));
     }
 
     public static string HwCloudHealthDefault() {
         return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_hw_cloud_health_default(ref _status)
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_hw_cloud_health_default(ref _status)
 ));
     }
 
     public static HttpRequest ZalbetixCloudBuildTranscribeRequest(TranscribeParams @params) {
         return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE,
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_zalbetix_cloud_build_transcribe_request(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_zalbetix_cloud_build_transcribe_request(
                         FfiConverterTypeTranscribeParams.INSTANCE.Lower(@params), ref _status)
 ));
     }
@@ -277,8 +279,8 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static double? ZalbetixCloudParseCreditsRemaining(HttpResponse resp) {
         return FfiConverterOptionalDouble.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_zalbetix_cloud_parse_credits_remaining(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_zalbetix_cloud_parse_credits_remaining(
                         FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), ref _status)
 ));
     }
@@ -289,32 +291,32 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static double? ZalbetixCloudParseCreditsUsed(HttpResponse resp) {
         return FfiConverterOptionalDouble.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_zalbetix_cloud_parse_credits_used(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_zalbetix_cloud_parse_credits_used(
                         FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), ref _status)
 ));
     }
 
     public static HwTranscript ZalbetixCloudParseTranscribeResponse(HttpResponse resp) {
         return FfiConverterTypeHwTranscript.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE,
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_zalbetix_cloud_parse_transcribe_response(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_zalbetix_cloud_parse_transcribe_response(
                         FfiConverterTypeHttpResponse.INSTANCE.Lower(resp), ref _status)
 ));
     }
 
     public static bool IsContinuousScript(string text) {
         return FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_is_continuous_script(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_is_continuous_script(
                         FfiConverterString.INSTANCE.Lower(text), ref _status)
 ));
     }
 
     public static bool IsNoSpaceLanguage(string languageCode) {
         return FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_is_no_space_language(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_is_no_space_language(
                         FfiConverterString.INSTANCE.Lower(languageCode), ref _status)
 ));
     }
@@ -325,8 +327,8 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static bool IsRetryable(ushort status, string body) {
         return FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_is_retryable(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_is_retryable(
                         FfiConverterUInt16.INSTANCE.Lower(status),
                         FfiConverterString.INSTANCE.Lower(body), ref _status)
 ));
@@ -334,23 +336,23 @@ internal static partial class ZalbetixCoreMethods {
 
     public static List<HwLanguage> LanguageAll() {
         return FfiConverterSequenceTypeHwLanguage.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_language_all(ref _status)
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_language_all(ref _status)
 ));
     }
 
     public static string LanguageCanonicalCode(string code) {
         return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_language_canonical_code(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_language_canonical_code(
                         FfiConverterString.INSTANCE.Lower(code), ref _status)
 ));
     }
 
     public static string LanguageCanonicalize(string code) {
         return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_language_canonicalize(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_language_canonicalize(
                         FfiConverterString.INSTANCE.Lower(code), ref _status)
 ));
     }
@@ -361,32 +363,32 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static HwLanguage? LanguageInfo(string code) {
         return FfiConverterOptionalTypeHwLanguage.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_language_info(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_language_info(
                         FfiConverterString.INSTANCE.Lower(code), ref _status)
 ));
     }
 
     public static bool LanguageIsEnglish(string code) {
         return FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_language_is_english(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_language_is_english(
                         FfiConverterString.INSTANCE.Lower(code), ref _status)
 ));
     }
 
     public static string LanguageNormalize(string code) {
         return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_language_normalize(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_language_normalize(
                         FfiConverterString.INSTANCE.Lower(code), ref _status)
 ));
     }
 
     public static List<string> LanguagePopularCodes() {
         return FfiConverterSequenceString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_language_popular_codes(ref _status)
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_language_popular_codes(ref _status)
 ));
     }
 
@@ -396,16 +398,16 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static List<HwLanguage> LanguagePrioritizeAutomatic(List<HwLanguage> languages) {
         return FfiConverterSequenceTypeHwLanguage.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_language_prioritize_automatic(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_language_prioritize_automatic(
                         FfiConverterSequenceTypeHwLanguage.INSTANCE.Lower(languages), ref _status)
 ));
     }
 
     public static List<HwLanguage> LanguageResolve(List<string> codes) {
         return FfiConverterSequenceTypeHwLanguage.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_language_resolve(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_language_resolve(
                         FfiConverterSequenceString.INSTANCE.Lower(codes), ref _status)
 ));
     }
@@ -416,8 +418,8 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static ValidateRequest LicenseBuildValidateRequest(string licenseKey, string deviceId, string deviceName) {
         return FfiConverterTypeValidateRequest.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_license_build_validate_request(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_license_build_validate_request(
                         FfiConverterString.INSTANCE.Lower(licenseKey),
                         FfiConverterString.INSTANCE.Lower(deviceId),
                         FfiConverterString.INSTANCE.Lower(deviceName), ref _status)
@@ -431,8 +433,8 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static HwLicenseStatus? LicenseCachedStatusWithinGrace(KeyValueStore store, long nowUnixSecs) {
         return FfiConverterOptionalTypeHwLicenseStatus.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_license_cached_status_within_grace(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_license_cached_status_within_grace(
                         FfiConverterTypeKeyValueStore.INSTANCE.Lower(store),
                         FfiConverterInt64.INSTANCE.Lower(nowUnixSecs), ref _status)
 ));
@@ -440,8 +442,8 @@ internal static partial class ZalbetixCoreMethods {
 
     public static bool LicenseCanDownloadModel(KeyValueStore store, HwLicenseStatus status, Limits limits) {
         return FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_license_can_download_model(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_license_can_download_model(
                         FfiConverterTypeKeyValueStore.INSTANCE.Lower(store),
                         FfiConverterTypeHwLicenseStatus.INSTANCE.Lower(status),
                         FfiConverterTypeLimits.INSTANCE.Lower(limits), ref _status)
@@ -454,8 +456,8 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static bool LicenseCanStartRecording(KeyValueStore store, HwLicenseStatus status, Limits limits, long nowUnixSecs) {
         return FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_license_can_start_recording(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_license_can_start_recording(
                         FfiConverterTypeKeyValueStore.INSTANCE.Lower(store),
                         FfiConverterTypeHwLicenseStatus.INSTANCE.Lower(status),
                         FfiConverterTypeLimits.INSTANCE.Lower(limits),
@@ -465,8 +467,8 @@ internal static partial class ZalbetixCoreMethods {
 
     public static UsageSnapshot LicenseCheckLimits(KeyValueStore store, HwLicenseStatus status, Limits limits, long nowUnixSecs) {
         return FfiConverterTypeUsageSnapshot.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_license_check_limits(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_license_check_limits(
                         FfiConverterTypeKeyValueStore.INSTANCE.Lower(store),
                         FfiConverterTypeHwLicenseStatus.INSTANCE.Lower(status),
                         FfiConverterTypeLimits.INSTANCE.Lower(limits),
@@ -480,38 +482,38 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static void LicenseClearStoredLicense(KeyValueStore store) {
         _UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) =>
+        (ref RustCallStatus _status) =>
         {
-        _UniFFILib.uniffi_zalbetix_core_fn_func_license_clear_stored_license(
+        _UniffiLib.uniffi_zalbetix_core_fn_func_license_clear_stored_license(
             FfiConverterTypeKeyValueStore.INSTANCE.Lower(store), ref _status);
 });
     }
 
     public static long LicenseDefaultDailyLimitDebug() {
         return FfiConverterInt64.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_license_default_daily_limit_debug(ref _status)
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_license_default_daily_limit_debug(ref _status)
 ));
     }
 
     public static long LicenseDefaultDailyLimitRelease() {
         return FfiConverterInt64.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_license_default_daily_limit_release(ref _status)
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_license_default_daily_limit_release(ref _status)
 ));
     }
 
     public static long LicenseDefaultModelLimit() {
         return FfiConverterInt64.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_license_default_model_limit(ref _status)
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_license_default_model_limit(ref _status)
 ));
     }
 
     public static ValidationOutcome LicenseEmptyKeyOutcome() {
         return FfiConverterTypeValidationOutcome.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_license_empty_key_outcome(ref _status)
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_license_empty_key_outcome(ref _status)
 ));
     }
 
@@ -521,8 +523,8 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static ValidationOutcome LicenseHttpErrorOutcome(ushort statusCode, byte[] body) {
         return FfiConverterTypeValidationOutcome.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_license_http_error_outcome(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_license_http_error_outcome(
                         FfiConverterUInt16.INSTANCE.Lower(statusCode),
                         FfiConverterByteArray.INSTANCE.Lower(body), ref _status)
 ));
@@ -534,16 +536,16 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static Limits LicenseLimitsDefaults(bool debugBuild) {
         return FfiConverterTypeLimits.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_license_limits_defaults(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_license_limits_defaults(
                         FfiConverterBoolean.INSTANCE.Lower(debugBuild), ref _status)
 ));
     }
 
     public static ValidationOutcome LicenseOfflineFallbackOutcome(KeyValueStore store, long nowUnixSecs) {
         return FfiConverterTypeValidationOutcome.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_license_offline_fallback_outcome(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_license_offline_fallback_outcome(
                         FfiConverterTypeKeyValueStore.INSTANCE.Lower(store),
                         FfiConverterInt64.INSTANCE.Lower(nowUnixSecs), ref _status)
 ));
@@ -555,8 +557,8 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static ValidationOutcome LicenseParseValidateResponse(byte[] body) {
         return FfiConverterTypeValidationOutcome.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_license_parse_validate_response(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_license_parse_validate_response(
                         FfiConverterByteArray.INSTANCE.Lower(body), ref _status)
 ));
     }
@@ -567,9 +569,9 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static void LicensePersistValidationVerdict(KeyValueStore store, HwLicenseStatus status, string attemptedKey, long nowUnixSecs) {
         _UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) =>
+        (ref RustCallStatus _status) =>
         {
-        _UniFFILib.uniffi_zalbetix_core_fn_func_license_persist_validation_verdict(
+        _UniffiLib.uniffi_zalbetix_core_fn_func_license_persist_validation_verdict(
             FfiConverterTypeKeyValueStore.INSTANCE.Lower(store),
             FfiConverterTypeHwLicenseStatus.INSTANCE.Lower(status),
             FfiConverterString.INSTANCE.Lower(attemptedKey),
@@ -579,9 +581,9 @@ internal static partial class ZalbetixCoreMethods {
 
     public static void LicenseRecordModelDownload(KeyValueStore store) {
         _UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) =>
+        (ref RustCallStatus _status) =>
         {
-        _UniFFILib.uniffi_zalbetix_core_fn_func_license_record_model_download(
+        _UniffiLib.uniffi_zalbetix_core_fn_func_license_record_model_download(
             FfiConverterTypeKeyValueStore.INSTANCE.Lower(store), ref _status);
 });
     }
@@ -592,9 +594,9 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static void LicenseRecordUsage(KeyValueStore store, long seconds, long nowUnixSecs) {
         _UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) =>
+        (ref RustCallStatus _status) =>
         {
-        _UniFFILib.uniffi_zalbetix_core_fn_func_license_record_usage(
+        _UniffiLib.uniffi_zalbetix_core_fn_func_license_record_usage(
             FfiConverterTypeKeyValueStore.INSTANCE.Lower(store),
             FfiConverterInt64.INSTANCE.Lower(seconds),
             FfiConverterInt64.INSTANCE.Lower(nowUnixSecs), ref _status);
@@ -607,8 +609,8 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static TrialLimits? LicenseRemoteOverrideIfFresh(KeyValueStore store, long nowUnixSecs) {
         return FfiConverterOptionalTypeTrialLimits.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_license_remote_override_if_fresh(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_license_remote_override_if_fresh(
                         FfiConverterTypeKeyValueStore.INSTANCE.Lower(store),
                         FfiConverterInt64.INSTANCE.Lower(nowUnixSecs), ref _status)
 ));
@@ -616,15 +618,15 @@ internal static partial class ZalbetixCoreMethods {
 
     public static long LicenseRemoteOverrideTtlSecs() {
         return FfiConverterInt64.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_license_remote_override_ttl_secs(ref _status)
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_license_remote_override_ttl_secs(ref _status)
 ));
     }
 
     public static bool LicenseShouldRevalidate(KeyValueStore store, long nowUnixSecs) {
         return FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_license_should_revalidate(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_license_should_revalidate(
                         FfiConverterTypeKeyValueStore.INSTANCE.Lower(store),
                         FfiConverterInt64.INSTANCE.Lower(nowUnixSecs), ref _status)
 ));
@@ -636,9 +638,9 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static void LicenseStoreRemoteOverride(KeyValueStore store, TrialLimits limits, long nowUnixSecs) {
         _UniffiHelpers.RustCall(
-        (ref UniffiRustCallStatus _status) =>
+        (ref RustCallStatus _status) =>
         {
-        _UniFFILib.uniffi_zalbetix_core_fn_func_license_store_remote_override(
+        _UniffiLib.uniffi_zalbetix_core_fn_func_license_store_remote_override(
             FfiConverterTypeKeyValueStore.INSTANCE.Lower(store),
             FfiConverterTypeTrialLimits.INSTANCE.Lower(limits),
             FfiConverterInt64.INSTANCE.Lower(nowUnixSecs), ref _status);
@@ -647,8 +649,8 @@ internal static partial class ZalbetixCoreMethods {
 
     public static string? LicenseStoredLicenseKey(KeyValueStore store) {
         return FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_license_stored_license_key(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_license_stored_license_key(
                         FfiConverterTypeKeyValueStore.INSTANCE.Lower(store), ref _status)
 ));
     }
@@ -657,24 +659,24 @@ internal static partial class ZalbetixCoreMethods {
         // The only call here that reports failures through FfiConverterTypeBackupError. Callers
         // catching transcription errors will not catch a failed settings conversion.
         return FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeBackupError.INSTANCE,
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_linux_settings_to_universal_settings_json(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_linux_settings_to_universal_settings_json(
                         FfiConverterString.INSTANCE.Lower(linuxJson), ref _status)
 ));
     }
 
     public static HwLiveErrorOutcome LiveClassifyErrorMessage(string message) {
         return FfiConverterTypeHwLiveErrorOutcome.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_live_classify_error_message(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_live_classify_error_message(
                         FfiConverterString.INSTANCE.Lower(message), ref _status)
 ));
     }
 
     public static bool LiveCompleteEndsSessionBeforeStop(HwLiveProvider provider) {
         return FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_live_complete_ends_session_before_stop(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_live_complete_ends_session_before_stop(
                         FfiConverterTypeHwLiveProvider.INSTANCE.Lower(provider), ref _status)
 ));
     }
@@ -685,8 +687,8 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static bool LiveIsTerminalCloseCode(ushort code) {
         return FfiConverterBoolean.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_live_is_terminal_close_code(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_live_is_terminal_close_code(
                         FfiConverterUInt16.INSTANCE.Lower(code), ref _status)
 ));
     }
@@ -697,8 +699,8 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static string? LiveNormalizeLanguage(string code) {
         return FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall(
-            (ref UniffiRustCallStatus _status) =>
-            _UniFFILib.uniffi_zalbetix_core_fn_func_live_normalize_language(
+            (ref RustCallStatus _status) =>
+            _UniffiLib.uniffi_zalbetix_core_fn_func_live_normalize_language(
                         FfiConverterString.INSTANCE.Lower(code), ref _status)
 ));
     }

@@ -12,8 +12,8 @@ using System.Runtime.CompilerServices;
 namespace uniffi.zalbetix_core {
     // The following structure is used to hold the the static methods
     // for the interface.
-    // This is used because the `partial` modifier is not applied to
-    // static methods and nested types
+    // It is partial: its wrappers are spread over ZalbetixCoreMethods.cs
+    // and ZalbetixCoreMethods.2.cs to .4.cs.
     internal static partial class ZalbetixCoreMethods {
         
         /// Classify app (macOS or iOS). Empty strings on either side of the

@@ -83,11 +83,6 @@ class FfiConverterTypeHwAudioFraming : FfiConverterRustBuffer<HwAudioFraming> {
 }
 
 
-/// <summary>
-/// Member order is the wire format: a member's position plus 1 is its tag. Reordering or inserting
-/// members silently changes meaning across the native boundary.
-/// </summary>
-
 class FfiConverterTypeHwBlockKind : FfiConverterRustBuffer<HwBlockKind> {
     public static FfiConverterTypeHwBlockKind INSTANCE = new FfiConverterTypeHwBlockKind();
 
@@ -142,10 +137,6 @@ class FfiConverterTypeHwDefaultFlagChange : FfiConverterRustBuffer<HwDefaultFlag
     }
 }
 
-
-/// <summary>
-/// NON_AZURE_HOST is at index 3, so it travels as tag 4; API_KEY_QUERY_PARAM travels as 6.
-/// </summary>
 
 class FfiConverterTypeHwEndpointIssue : FfiConverterRustBuffer<HwEndpointIssue> {
     public static FfiConverterTypeHwEndpointIssue INSTANCE = new FfiConverterTypeHwEndpointIssue();
@@ -239,11 +230,6 @@ class FfiConverterTypeHwEnglishSpelling : FfiConverterRustBuffer<HwEnglishSpelli
 }
 
 
-/// <summary>
-/// Tags run from 1 for EMPTY_TEXT to 7 for NEAR_TIMEOUT. A new reason only stays compatible if it
-/// is added at the end on both sides.
-/// </summary>
-
 class FfiConverterTypeHwHealthReason : FfiConverterRustBuffer<HwHealthReason> {
     public static FfiConverterTypeHwHealthReason INSTANCE = new FfiConverterTypeHwHealthReason();
 
@@ -289,11 +275,6 @@ class FfiConverterTypeHwKind : FfiConverterRustBuffer<HwKind> {
     }
 }
 
-
-/// <summary>
-/// FREE here and FREE in HwLiveErrorOutcome are separate enums with separate tags (1 and 3). They
-/// are not interchangeable.
-/// </summary>
 
 class FfiConverterTypeHwLicenseStatus : FfiConverterRustBuffer<HwLicenseStatus> {
     public static FfiConverterTypeHwLicenseStatus INSTANCE = new FfiConverterTypeHwLicenseStatus();
@@ -388,11 +369,6 @@ class FfiConverterTypeHwLiveError : FfiConverterRustBuffer<HwLiveException>, Cal
 
 
 
-/// <summary>
-/// This enum travels as a plain shifted tag: QUOTA_EXHAUSTED is 1 and TIMEOUT is 7. It is separate
-/// from the HwLiveException variants.
-/// </summary>
-
 class FfiConverterTypeHwLiveErrorKind : FfiConverterRustBuffer<HwLiveErrorKind> {
     public static FfiConverterTypeHwLiveErrorKind INSTANCE = new FfiConverterTypeHwLiveErrorKind();
 
@@ -415,10 +391,6 @@ class FfiConverterTypeHwLiveErrorKind : FfiConverterRustBuffer<HwLiveErrorKind> 
     }
 }
 
-
-/// <summary>
-/// PENDING, CHARGED and FREE travel as tags 1, 2 and 3; any other tag is rejected on read.
-/// </summary>
 
 class FfiConverterTypeHwLiveErrorOutcome : FfiConverterRustBuffer<HwLiveErrorOutcome> {
     public static FfiConverterTypeHwLiveErrorOutcome INSTANCE = new FfiConverterTypeHwLiveErrorOutcome();

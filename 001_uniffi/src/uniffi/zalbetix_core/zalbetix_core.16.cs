@@ -5,11 +5,6 @@ using System.Runtime.ConstrainedExecution;
 
 namespace uniffi.zalbetix_core;
 
-/// <summary>
-/// Declaration order is the wire format, because each member is sent as its position plus one.
-/// Reordering, inserting or removing a member shifts the code of every member after it.
-/// </summary>
-
 class FfiConverterTypeHwLiveProvider: FfiConverterRustBuffer<HwLiveProvider> {
     public static FfiConverterTypeHwLiveProvider INSTANCE = new FfiConverterTypeHwLiveProvider();
 
@@ -145,10 +140,6 @@ class FfiConverterTypeHwLiveStopStep : FfiConverterRustBuffer<HwLiveStopStep>
 
 
 
-/// <summary>
-/// UNKNOWN_SESSION is sent as 1, SCOPE_MISMATCH as 2 and ALREADY_UPGRADED as 3.
-/// </summary>
-
 class FfiConverterTypeHwLiveUpgradeRefusal: FfiConverterRustBuffer<HwLiveUpgradeRefusal> {
     public static FfiConverterTypeHwLiveUpgradeRefusal INSTANCE = new FfiConverterTypeHwLiveUpgradeRefusal();
 
@@ -276,11 +267,6 @@ class FfiConverterTypeHwLlmError : FfiConverterRustBuffer<HwLlmException>, CallS
 
 
 
-/// <summary>
-/// These are sent as 1 through 5, from GOOGLE to HYPER_API. Moving LOCAL, for example, would change
-/// the provider the native side sees.
-/// </summary>
-
 class FfiConverterTypeHwLlmProvider: FfiConverterRustBuffer<HwLlmProvider> {
     public static FfiConverterTypeHwLlmProvider INSTANCE = new FfiConverterTypeHwLlmProvider();
 
@@ -303,11 +289,6 @@ class FfiConverterTypeHwLlmProvider: FfiConverterRustBuffer<HwLlmProvider> {
 
 
 
-/// <summary>
-/// These are sent as 1 through 4, and PRIVATE_LLM is 4. These codes are separate from the codes of
-/// HwLlmProvider even where the names match.
-/// </summary>
-
 class FfiConverterTypeHwLlmWireProtocol: FfiConverterRustBuffer<HwLlmWireProtocol> {
     public static FfiConverterTypeHwLlmWireProtocol INSTANCE = new FfiConverterTypeHwLlmWireProtocol();
 
@@ -328,10 +309,6 @@ class FfiConverterTypeHwLlmWireProtocol: FfiConverterRustBuffer<HwLlmWireProtoco
     }
 }
 
-
-/// <summary>
-/// AUTO is sent as 1 and CPU as 4.
-/// </summary>
 
 class FfiConverterTypeHwLocalApiEngineId: FfiConverterRustBuffer<HwLocalApiEngineId> {
     public static FfiConverterTypeHwLocalApiEngineId INSTANCE = new FfiConverterTypeHwLocalApiEngineId();
@@ -355,11 +332,6 @@ class FfiConverterTypeHwLocalApiEngineId: FfiConverterRustBuffer<HwLocalApiEngin
 
 
 
-/// <summary>
-/// There are seventeen codes, sent as 1 through 17. UNAUTHORIZED is 1 and CANCELLED is 17. TIMEOUT
-/// is 13 here, but 2 in HwLocalApiTranscriptionFailureReason.
-/// </summary>
-
 class FfiConverterTypeHwLocalApiErrorCode: FfiConverterRustBuffer<HwLocalApiErrorCode> {
     public static FfiConverterTypeHwLocalApiErrorCode INSTANCE = new FfiConverterTypeHwLocalApiErrorCode();
 
@@ -381,10 +353,6 @@ class FfiConverterTypeHwLocalApiErrorCode: FfiConverterRustBuffer<HwLocalApiErro
 }
 
 
-
-/// <summary>
-/// These are sent as 1 through 4, and HYPERVOICE_LEGACY_BASE_PROMPT_OVERRIDE is 4.
-/// </summary>
 
 class FfiConverterTypeHwLocalApiModeKeyClass: FfiConverterRustBuffer<HwLocalApiModeKeyClass> {
     public static FfiConverterTypeHwLocalApiModeKeyClass INSTANCE = new FfiConverterTypeHwLocalApiModeKeyClass();
@@ -408,10 +376,6 @@ class FfiConverterTypeHwLocalApiModeKeyClass: FfiConverterRustBuffer<HwLocalApiM
 
 
 
-/// <summary>
-/// TRANSFORM is sent as 1 and ASSIST as 2.
-/// </summary>
-
 class FfiConverterTypeHwLocalApiModeOperation: FfiConverterRustBuffer<HwLocalApiModeOperation> {
     public static FfiConverterTypeHwLocalApiModeOperation INSTANCE = new FfiConverterTypeHwLocalApiModeOperation();
 
@@ -433,10 +397,6 @@ class FfiConverterTypeHwLocalApiModeOperation: FfiConverterRustBuffer<HwLocalApi
 }
 
 
-
-/// <summary>
-/// ALLOW is sent as 1. The three rejections follow as 2, 3 and 4.
-/// </summary>
 
 class FfiConverterTypeHwLocalApiOriginDecision: FfiConverterRustBuffer<HwLocalApiOriginDecision> {
     public static FfiConverterTypeHwLocalApiOriginDecision INSTANCE = new FfiConverterTypeHwLocalApiOriginDecision();
@@ -519,10 +479,6 @@ class FfiConverterTypeHwLocalApiTokenError : FfiConverterRustBuffer<HwLocalApiTo
 
 
 
-/// <summary>
-/// These are sent as 1 through 4, from INFERENCE_ERROR to MODEL_ERROR.
-/// </summary>
-
 class FfiConverterTypeHwLocalApiTranscriptionFailureReason: FfiConverterRustBuffer<HwLocalApiTranscriptionFailureReason> {
     public static FfiConverterTypeHwLocalApiTranscriptionFailureReason INSTANCE = new FfiConverterTypeHwLocalApiTranscriptionFailureReason();
 
@@ -544,10 +500,6 @@ class FfiConverterTypeHwLocalApiTranscriptionFailureReason: FfiConverterRustBuff
 }
 
 
-/// <summary>
-/// NAME_UNCHANGED is sent as 1, MIGRATE as 2 and PRESERVE as 3.
-/// </summary>
-
 class FfiConverterTypeHwModeNameChange: FfiConverterRustBuffer<HwModeNameChange> {
     public static FfiConverterTypeHwModeNameChange INSTANCE = new FfiConverterTypeHwModeNameChange();
 
@@ -568,10 +520,6 @@ class FfiConverterTypeHwModeNameChange: FfiConverterRustBuffer<HwModeNameChange>
     }
 }
 
-
-/// <summary>
-/// HW_NSO_VALID is sent as 1 and HW_NSO_UNSAFE as 2. Wire 0 never decodes.
-/// </summary>
 
 class FfiConverterTypeHwNoSpeechOutcome: FfiConverterRustBuffer<HwNoSpeechOutcome> {
     public static FfiConverterTypeHwNoSpeechOutcome INSTANCE = new FfiConverterTypeHwNoSpeechOutcome();

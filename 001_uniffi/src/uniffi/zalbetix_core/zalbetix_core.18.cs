@@ -210,9 +210,6 @@ namespace uniffi.zalbetix_core {
             }
         }
     }
-    /// <summary>
-    /// Declaration order fixes the wire values, RELEASE = 1 through RESET = 5.
-    /// </summary>
 
     /// <summary>
     /// The enum has no payload, so its whole wire form is the 4-byte one-based value.
@@ -245,9 +242,6 @@ namespace uniffi.zalbetix_core {
             stream.WriteInt((int)value + 1);
         }
     }
-    /// <summary>
-    /// Declaration order fixes the wire values, PRESS = 1 through RESET = 5.
-    /// </summary>
 
     class FfiConverterTypeHwPttSignal: FfiConverterRustBuffer<HwPttSignal> {
         public static FfiConverterTypeHwPttSignal INSTANCE = new FfiConverterTypeHwPttSignal();
@@ -269,9 +263,6 @@ namespace uniffi.zalbetix_core {
             stream.WriteInt((int)value + 1);
         }
     }
-    /// <summary>
-    /// Declaration order fixes the wire values, IDLE = 1 through LATCHED = 5.
-    /// </summary>
 
     class FfiConverterTypeHwPttState: FfiConverterRustBuffer<HwPttState> {
         public static FfiConverterTypeHwPttState INSTANCE = new FfiConverterTypeHwPttState();
@@ -293,9 +284,6 @@ namespace uniffi.zalbetix_core {
             stream.WriteInt((int)value + 1);
         }
     }
-    /// <summary>
-    /// Declaration order fixes the wire values, ACTIVATION = 1 through KEY_UP_DEBOUNCE = 3.
-    /// </summary>
 
     class FfiConverterTypeHwPttTimer: FfiConverterRustBuffer<HwPttTimer> {
         public static FfiConverterTypeHwPttTimer INSTANCE = new FfiConverterTypeHwPttTimer();
@@ -317,10 +305,6 @@ namespace uniffi.zalbetix_core {
             stream.WriteInt((int)value + 1);
         }
     }
-    /// <summary>
-    /// CANCEL is written as 1 and START as 2, so swapping these members swaps their meaning on the
-    /// wire.
-    /// </summary>
 
     class FfiConverterTypeHwPttTimerAction: FfiConverterRustBuffer<HwPttTimerAction> {
         public static FfiConverterTypeHwPttTimerAction INSTANCE = new FfiConverterTypeHwPttTimerAction();
