@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using RustCallStatus = uniffi.zalbetix_core.UniffiRustCallStatus;
+using _UniffiLib = uniffi.zalbetix_core._UniFFILib;
 
 namespace uniffi.zalbetix_core;
 

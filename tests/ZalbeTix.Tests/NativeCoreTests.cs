@@ -1,0 +1,16 @@
+using ZalbeTix.LocalInference;
+
+namespace ZalbeTix.Tests;
+
+// Through the real bindings (contract and checksum checks included) and the native stand-in.
+public sealed class NativeCoreTests
+{
+    [Theory]
+    [InlineData("[BLANK_AUDIO] Hello (music) world. [MUSIC]", "Hello world.")]
+    [InlineData("[BLANK_AUDIO]", "")]
+    [InlineData("[Music] ( SILENCE ) (inaudible)", "")]
+    [InlineData("Grüße [MUSIC] 東京", "Grüße 東京")]
+    [InlineData("No markers here (see above).", "No markers here (see above).")]
+    public void StripRemovesWhisperNonSpeechMarkersThroughTheNativeCore(string text, string expected)
+        => Assert.Equal(expected, WhisperNonSpeechMarkers.Strip(text));
+}
