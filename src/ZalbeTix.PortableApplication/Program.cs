@@ -1,4 +1,5 @@
 using System.Collections.Concurrent;
+using ZalbeTix.LocalInference;
 using ZalbeTix.PortableApplication;
 using ZalbeTix.PortableApplication.ViewModels;
 
@@ -6,12 +7,15 @@ return args switch
 {
     ["mic-test"] => MicTest(null),
     ["mic-test", var device] => MicTest(device),
+    ["transcribe", var model, var audio] => await Transcribe(model, audio, null),
+    ["transcribe", var model, var audio, var language] => await Transcribe(model, audio, language),
     _ => Usage(),
 };
 
 static int Usage()
 {
     Console.Error.WriteLine("usage: ZalbeTix.PortableApplication mic-test [device]");
+    Console.Error.WriteLine("       ZalbeTix.PortableApplication transcribe <model> <audio.wav> [language]");
     return 2;
 }
 
@@ -44,6 +48,25 @@ static int MicTest(string? device)
         return 1;
     }
     Console.WriteLine("Test finished.");
+    return 0;
+}
+
+// On-device transcription of a WAV file with a Whisper ggml model; without a language Whisper
+// detects it.
+static async Task<int> Transcribe(string model, string audio, string? language)
+{
+    await using var whisper = new LocalWhisperService();
+    var result = await whisper.LoadAsync(new LocalWhisperLoadOptions(model));
+    if (result.Success)
+        result = await whisper.TranscribeAsync(new LocalWhisperRequest(audio, language));
+    if (!result.Success)
+    {
+        Console.WriteLine($"{result.Error}: {result.ErrorMessage}");
+        return 1;
+    }
+    Console.WriteLine(result.Text);
+    foreach (var segment in result.Segments)
+        Console.WriteLine($"[{segment.Start:0.00} s -> {segment.End:0.00} s] {segment.Text}");
     return 0;
 }
 
