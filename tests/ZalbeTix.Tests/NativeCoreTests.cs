@@ -1,3 +1,4 @@
+using uniffi.zalbetix_core;
 using ZalbeTix.LocalInference;
 
 namespace ZalbeTix.Tests;
@@ -13,4 +14,16 @@ public sealed class NativeCoreTests
     [InlineData("No markers here (see above).", "No markers here (see above).")]
     public void StripRemovesWhisperNonSpeechMarkersThroughTheNativeCore(string text, string expected)
         => Assert.Equal(expected, WhisperNonSpeechMarkers.Strip(text));
+
+    [Fact]
+    public void ANativePanicBecomesAnExceptionWithItsMessage()
+    {
+        var e = Assert.Throws<InternalException>(() => _UniffiHelpers.RustCall((ref UniffiRustCallStatus status) =>
+        {
+            status.code = 2;
+            status.error_buf = FfiConverterString.INSTANCE.Lower("boom");
+            return 0;
+        }));
+        Assert.Equal("boom", e.Message);
+    }
 }
