@@ -87,11 +87,11 @@ class FfiConverterTypeHwBlockKind : FfiConverterRustBuffer<HwBlockKind> {
     public static FfiConverterTypeHwBlockKind INSTANCE = new FfiConverterTypeHwBlockKind();
 
     /// <summary>
-    /// Wire tags are 1-based, so 1 maps to STREAMING and 5 maps to WIRE.
+    /// Wire tags are 1-based, so 1 maps to Heading and 3 maps to Paragraph.
     /// </summary>
     public override HwBlockKind Read(BigEndianStream stream) {
         var value = stream.ReadInt() - 1;
-        // Any tag outside 1..5, including 0, is rejected here. The message shows the shifted
+        // Any tag outside 1..3, including 0, is rejected here. The message shows the shifted
         // value, so a wire 0 reports -1.
         if (Enum.IsDefined(typeof(HwBlockKind), value)) {
             return (HwBlockKind)value;
@@ -109,7 +109,7 @@ class FfiConverterTypeHwBlockKind : FfiConverterRustBuffer<HwBlockKind> {
     }
 
     public override void Write(HwBlockKind value, BigEndianStream stream) {
-        // Adds 1 to undo the shift in Read; STREAMING is written as 1.
+        // Adds 1 to undo the shift in Read; Heading is written as 1.
         stream.WriteInt((int)value + 1);
     }
 }

@@ -9,8 +9,8 @@ class FfiConverterTypeHwLiveProvider: FfiConverterRustBuffer<HwLiveProvider> {
     public static FfiConverterTypeHwLiveProvider INSTANCE = new FfiConverterTypeHwLiveProvider();
 
     public override HwLiveProvider Read(BigEndianStream stream) {
-        // The wire value is the declaration position plus one, so wire 1 is DEEPGRAM and wire 3 is
-        // SONIOX. Wire 0, or anything above 3, becomes an undefined value and throws. The message
+        // The wire value is the declaration position plus one, so wire 1 is Deepgram and wire 6 is
+        // ZalbeTixCloud. Wire 0, or anything above 6, becomes an undefined value and throws. The message
         // shows the shifted number, so wire 0 is reported as -1.
         var value = stream.ReadInt() - 1;
         // Enum.IsDefined requires the boxed int to have the enum's underlying type. Giving the

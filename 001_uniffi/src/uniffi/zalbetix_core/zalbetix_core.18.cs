@@ -236,7 +236,7 @@ namespace uniffi.zalbetix_core {
         }
 
         public override void Write(HwPttReason value, BigEndianStream stream) {
-            // Wire values are one-based: the ordinal plus one, so RETRIGGER (ordinal 2) goes out
+            // Wire values are one-based: the ordinal plus one, so HoldActivated (ordinal 2) goes out
             // as 3. Reordering or inserting members changes every later wire value, so the member
             // order must match the native side's declaration order.
             stream.WriteInt((int)value + 1);
