@@ -6,7 +6,7 @@ namespace ZalbeTix.PortableApplication.ViewModels;
 /// The Sound section's input-device picker: the system default first, then one choice per input
 /// device. The level test opens the selected choice's device.
 /// </summary>
-public sealed class MicrophonePickerViewModel : ViewModelBase, IDisposable
+public sealed class MicrophonePickerViewModel : ViewModelBase
 {
     private MicrophoneChoice _selected;
 
@@ -26,6 +26,4 @@ public sealed class MicrophonePickerViewModel : ViewModelBase, IDisposable
     public MicrophoneChoice Selected { get => _selected; set => Set(ref _selected, value); }
 
     public MicrophoneLevelTestViewModel LevelTest { get; }
-
-    public void Dispose() => LevelTest.Dispose();
 }
