@@ -82,7 +82,7 @@ internal static class WaveResampler
     // RIFF chunk walk: the fmt chunk names the rate and layout and data names
     // the frames, and anything between (LIST/INFO metadata, the normal case
     // in real recordings) is skipped rather than misread as audio.
-    private static bool TryReadFormat(
+    internal static bool TryReadFormat(
         BinaryReader reader,
         out int channels,
         out int sampleRate,
@@ -193,7 +193,7 @@ internal static class WaveResampler
         return filled;
     }
 
-    private static float Sample(byte[] raw, int offset, int bitsPerSample) => bitsPerSample switch
+    internal static float Sample(byte[] raw, int offset, int bitsPerSample) => bitsPerSample switch
     {
         8 => (raw[offset] - 128) / 128f,
         16 => BinaryPrimitives.ReadInt16LittleEndian(raw.AsSpan(offset)) / 32768f,
