@@ -76,6 +76,8 @@ public sealed class MicrophoneLevelTestViewModel : ViewModelBase, IDisposable
         IStreamingAudioCapture? capture;
         try { capture = _captureFactory(); }
         catch (Exception) { ResetIdle(); ErrorMessage = OpenFailedText(); return; }
+        // A factory with no capture to hand out (no device) fails the same way as one that throws.
+        if (capture is null) { ResetIdle(); ErrorMessage = OpenFailedText(); return; }
         int session;
         lock (_gate) { session = ++_session; _capture = capture; }
         // Subscribed only after _capture is set, because both handlers ignore any sender that is

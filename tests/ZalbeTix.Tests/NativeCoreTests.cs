@@ -26,4 +26,16 @@ public sealed class NativeCoreTests
         }));
         Assert.Equal("boom", e.Message);
     }
+
+    [Fact]
+    public void OptionalFieldsKeepTheirValueThroughTheConverters()
+    {
+        var entry = new ModelsEntry("local", "tiny", "stt", false, false, ["linux"], "Tiny", null, null, true, null, null);
+        var back = FfiConverterTypeModelsEntry.INSTANCE.Lift(FfiConverterTypeModelsEntry.INSTANCE.Lower(entry));
+        Assert.Null(back.supportedLanguages);
+        Assert.True(back.isEnglishOnly);
+        var error = FfiConverterTypeHwTranscriptionError.INSTANCE.Lift(
+            FfiConverterTypeHwTranscriptionError.INSTANCE.Lower(new HwTranscriptionException.RateLimited(30)));
+        Assert.Equal(30UL, Assert.IsType<HwTranscriptionException.RateLimited>(error).retryAfterSecs);
+    }
 }

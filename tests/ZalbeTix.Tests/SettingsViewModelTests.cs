@@ -140,7 +140,7 @@ public sealed class SettingsViewModelTests
         Assert.Null(test.ErrorMessage);
     }
 
-    public static TheoryData<string> OpenFailures => new() { "start fails", "factory throws", "capture ends" };
+    public static TheoryData<string> OpenFailures => new() { "start fails", "factory throws", "factory returns null", "capture ends" };
 
     [Theory]
     [MemberData(nameof(OpenFailures))]
@@ -151,12 +151,17 @@ public sealed class SettingsViewModelTests
             StartResult = failure == "start fails" ? PlatformResult.Failure("busy", "busy") : PlatformResult.Success,
         };
         var test = new MicrophoneLevelTestViewModel(
-            () => failure == "factory throws" ? throw new InvalidOperationException() : capture, () => null);
+            () => failure switch
+            {
+                "factory throws" => throw new InvalidOperationException(),
+                "factory returns null" => null,
+                _ => capture,
+            }, () => null);
         test.Start();
         if (failure == "capture ends") capture.Stopped(null);
         Assert.False(test.IsTesting);
         Assert.Equal("The microphone could not be opened.", test.ErrorMessage);
-        Assert.Equal(failure != "factory throws", capture.Disposed);
+        Assert.Equal(!failure.StartsWith("factory"), capture.Disposed);
     }
 
     [Theory]

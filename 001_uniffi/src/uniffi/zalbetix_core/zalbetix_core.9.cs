@@ -30,7 +30,7 @@ namespace uniffi.zalbetix_core
                 platforms: FfiConverterSequenceString.INSTANCE.Read(stream),
                 displayName: FfiConverterOptionalString.INSTANCE.Read(stream),
                 notes: FfiConverterOptionalString.INSTANCE.Read(stream),
-                supportedLanguages: FfiConverterSequenceString.INSTANCE.Read(stream),
+                supportedLanguages: FfiConverterOptionalSequenceString.INSTANCE.Read(stream),
                 isEnglishOnly: FfiConverterOptionalBoolean.INSTANCE.Read(stream),
                 supportsAllLanguages: FfiConverterOptionalBoolean.INSTANCE.Read(stream),
                 voiceCapabilities: FfiConverterOptionalTypeModelsVoiceCapabilities.INSTANCE.Read(stream)
@@ -50,7 +50,7 @@ namespace uniffi.zalbetix_core
                 FfiConverterSequenceString.INSTANCE.AllocationSize(value.platforms) +
                 FfiConverterOptionalString.INSTANCE.AllocationSize(value.displayName) +
                 FfiConverterOptionalString.INSTANCE.AllocationSize(value.notes) +
-                FfiConverterSequenceString.INSTANCE.AllocationSize(value.supportedLanguages) +
+                FfiConverterOptionalSequenceString.INSTANCE.AllocationSize(value.supportedLanguages) +
                 FfiConverterOptionalBoolean.INSTANCE.AllocationSize(value.isEnglishOnly) +
                 FfiConverterOptionalBoolean.INSTANCE.AllocationSize(value.supportsAllLanguages) +
                 FfiConverterOptionalTypeModelsVoiceCapabilities.INSTANCE.AllocationSize(value.voiceCapabilities);
@@ -69,7 +69,7 @@ namespace uniffi.zalbetix_core
                 FfiConverterSequenceString.INSTANCE.Write(value.platforms, stream);
                 FfiConverterOptionalString.INSTANCE.Write(value.displayName, stream);
                 FfiConverterOptionalString.INSTANCE.Write(value.notes, stream);
-                FfiConverterSequenceString.INSTANCE.Write(value.supportedLanguages, stream);
+                FfiConverterOptionalSequenceString.INSTANCE.Write(value.supportedLanguages, stream);
                 FfiConverterOptionalBoolean.INSTANCE.Write(value.isEnglishOnly, stream);
                 FfiConverterOptionalBoolean.INSTANCE.Write(value.supportsAllLanguages, stream);
                 FfiConverterOptionalTypeModelsVoiceCapabilities.INSTANCE.Write(value.voiceCapabilities, stream);
