@@ -1,7 +1,7 @@
 /* Stand-in for the program's native core library zalbetix_core (a Rust library the source does
  * not hold). It exports only what the program calls: the UniFFI contract version, the API
  * checksums, the RustBuffer functions, the key-value store callback registration and
- * strip_whisper_non_speech_markers. Built by 001_uniffi/ZalbeTix.SharedCore.csproj. */
+ * strip_whisper_non_speech_markers. Built by src/ZalbeTix.SharedCore/ZalbeTix.SharedCore.csproj. */
 #include <stddef.h>
 #include <stdint.h>
 #include <stdlib.h>
