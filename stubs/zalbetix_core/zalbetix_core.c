@@ -18,7 +18,7 @@ enum { CALL_SUCCESS = 0, CALL_UNEXPECTED_ERROR = 2 };
 EXPORT uint32_t ffi_zalbetix_core_uniffi_contract_version(void) { return 26; }
 
 /* The checksum each uniffi_zalbetix_core_checksum_<name> returns; the values are the ones the
- * bindings' _UniFFILib.cs checks at load. */
+ * bindings' _UniFFILib.Checksums.cs checks at load. */
 #define CHECKSUMS(X) \
     X(func_app_classify, 17474) \
     X(func_app_is_webmail, 11174) \

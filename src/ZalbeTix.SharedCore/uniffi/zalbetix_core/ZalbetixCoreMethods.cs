@@ -12,8 +12,7 @@ using System.Runtime.CompilerServices;
 namespace uniffi.zalbetix_core {
     // The following structure is used to hold the the static methods
     // for the interface.
-    // It is partial: its wrappers are spread over ZalbetixCoreMethods.cs
-    // and ZalbetixCoreMethods.2.cs to .4.cs.
+    // It is partial: the other wrappers are in the ZalbetixCoreMethods.*.cs files.
     internal static partial class ZalbetixCoreMethods {
         
         /// Classify app (macOS or iOS). Empty strings on either side of the
