@@ -93,10 +93,10 @@ class FfiConverterTypeHwPart : FfiConverterRustBuffer<HwPart>{
     public override int AllocationSize(HwPart value)
     {
         switch(value) {
-            case HwPart.Field(var name,var valueVal):
+            case HwPart.Field(var name,var fieldValue):
                 return 4
                 + FfiConverterString.INSTANCE.AllocationSize(name)
-                + FfiConverterString.INSTANCE.AllocationSize(valueVal);
+                + FfiConverterString.INSTANCE.AllocationSize(fieldValue);
             case HwPart.FileRef(var field,var path,var mime,var filename):
                 return 4
                 + FfiConverterString.INSTANCE.AllocationSize(field)
@@ -118,10 +118,10 @@ class FfiConverterTypeHwPart : FfiConverterRustBuffer<HwPart>{
     public override void Write(HwPart value, BigEndianStream stream)
     {
         switch(value) {
-            case HwPart.Field(var name,var valueVal):
+            case HwPart.Field(var name,var fieldValue):
                 stream.WriteInt(1);
                 FfiConverterString.INSTANCE.Write(name, stream);
-                FfiConverterString.INSTANCE.Write(valueVal, stream);
+                FfiConverterString.INSTANCE.Write(fieldValue, stream);
                 break;
             case HwPart.FileRef(var field,var path,var mime,var filename):
                 stream.WriteInt(2);
