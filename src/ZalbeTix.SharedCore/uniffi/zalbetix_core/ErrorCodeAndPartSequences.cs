@@ -32,8 +32,8 @@ class FfiConverterSequenceTypeHwLocalApiErrorCode: FfiConverterRustBuffer<List<H
 
         Func<HwLocalApiErrorCode, int> allocationSizeFn = FfiConverterTypeHwLocalApiErrorCode.INSTANCE.AllocationSize;
 
-        // Sum throws OverflowException instead of wrapping. With three items of 5 bytes each, the
-        // buffer needs 4 + 15 = 19 bytes.
+        // Sum throws OverflowException instead of wrapping. With three items of 4 bytes each, the
+        // buffer needs 4 + 12 = 16 bytes.
         int sizeForItems = value.Sum(item => allocationSizeFn(item));
         return sizeForLength + sizeForItems;
     }

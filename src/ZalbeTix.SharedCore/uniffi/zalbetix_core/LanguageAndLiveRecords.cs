@@ -256,7 +256,7 @@ namespace uniffi.zalbetix_core {
         }
 
         /// <summary>
-        /// Every field is written unconditionally. Null lists are not turned into empty ones here.
+        /// Every field is written unconditionally. A null list goes out as an empty one (a zero count).
         /// </summary>
         public override void Write(HwLiveConnect value, BigEndianStream stream) {
             FfiConverterString.INSTANCE.Write(value.url, stream);

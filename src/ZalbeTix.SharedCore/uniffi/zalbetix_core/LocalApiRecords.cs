@@ -171,7 +171,7 @@ namespace uniffi.zalbetix_core {
         }
 
         /// <summary>
-        /// The order must match Read above and the native layout, since the three strings around
+        /// The order must match Read above and the native layout, since the four strings around
         /// the numbers share one encoding and a swap would not be caught.
         /// </summary>
         public override void Write(HwLocalApiTranscriptionFailureParams value, BigEndianStream stream) {

@@ -53,7 +53,7 @@ internal class FfiConverterTypeHwModeIdentity : FfiConverterRustBuffer<HwModeIde
 
     public override HwModeIdentity Read(BigEndianStream stream) {
         // C# evaluates arguments left to right, so each Read call takes the next field in turn.
-        // The three optional strings carry no tag, so they must stay in the order Write emits
+        // The three optional strings carry no field names, so they must stay in the order Write emits
         // them.
         return new HwModeIdentity(
             FfiConverterOptionalString.INSTANCE.Read(stream),

@@ -82,8 +82,8 @@ internal static partial class ZalbetixCoreMethods {
     /// </summary>
     public static HttpRequest GeminiBuildDeleteRequest(TranscribeParams @params, string name) {
         // Native failures come back through FfiConverterTypeHwTranscriptionError, so the caller
-        // gets the typed transcription error instead of a bare status. All other build and parse
-        // calls that use RustCallWithError share this error type.
+        // gets the typed transcription error instead of a bare status. The other transcription
+        // build and parse calls that use RustCallWithError share this error type.
         return FfiConverterTypeHttpRequest.INSTANCE.Lift(_UniffiHelpers.RustCallWithError(FfiConverterTypeHwTranscriptionError.INSTANCE,
             (ref RustCallStatus _status) =>
             _UniffiLib.uniffi_zalbetix_core_fn_func_gemini_build_delete_request(

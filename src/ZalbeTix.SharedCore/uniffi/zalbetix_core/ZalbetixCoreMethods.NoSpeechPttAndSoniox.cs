@@ -42,7 +42,7 @@ namespace uniffi.zalbetix_core {
         }
     
         /// <summary>
-        /// All four text arguments are plain strings, so swapping two of them still compiles but
+        /// All three text arguments are plain strings, so swapping two of them still compiles but
         /// changes the fingerprint. Keep the order root, stage, source.
         /// </summary>
         public static List<string> NoSpeechFingerprint( string @fingerprintRoot,  string @diagnosticStage,  string @diagnosticSource,  HwModeIdentity @mode) {

@@ -183,7 +183,7 @@ namespace uniffi.zalbetix_core {
         }
         
         /// <summary>
-        /// Holds the dictation-path languages only. Nothing here caches the list, so each call
+        /// Returns the dictation-path languages only. Nothing here caches the list, so each call
         /// crosses the FFI boundary.
         /// </summary>
         public static List<string> AssemblyaiDictationLanguages() {
@@ -286,7 +286,7 @@ namespace uniffi.zalbetix_core {
             }));
         }
         
-        // --- AudioMeter (HW3.2-mw) -------------------------------------
+        // --- AudioMeter ------------------------------------------------
         /// Bucket a level (dBFS) into the UI label. Thresholds match the
         /// Swift `AudioMeter.bucket(for:)` byte-for-byte.
         public static string AudioBucketDbfs(double dbfs) {
@@ -403,8 +403,8 @@ namespace uniffi.zalbetix_core {
         /// Build the cloud PP slim system message. Carries only the bearer-port
         /// application instruction frame, the per-call additional-instructions
         /// profile bundle, and the fillers delete-list. The prompt template
-        /// the user is re-writing , their per-call surrounding-context profile
-        /// bundle, and the raw transcribed input , travel in a structured
+        /// the user is re-writing, their per-call surrounding-context profile
+        /// bundle and the raw transcribed input travel in a structured
         /// user-role envelope assembled by `wrap_cloud_pp_input` in the
         /// cloud-management RoutePayload builder, keeping the security
         /// boundary explicit and letting models treat each piece of
