@@ -88,35 +88,35 @@ namespace uniffi.zalbetix_core {
             var value = stream.ReadInt();
             switch(value) {
                 
-                case var @case when @case  == 1:
+                case 1:
                 return new HwPttEvent.KeyDown();
                 
-                case var @case when @case  == 2:
+                case 2:
                 return new HwPttEvent.KeyUp();
                 
-                case var @case when @case  == 3:
+                case 3:
                 return new HwPttEvent.ActivationTimeout();
                 
-                case var @case when @case  == 4:
+                case 4:
                 return new HwPttEvent.LatchTimeout();
                 
-                case var @case when @case  == 5:
+                case 5:
                 // The bool payload follows the tag directly, so it must be read here before
                 // anything else is taken from the stream.
                 return new HwPttEvent.KeyUpDebounceTimeout(
                     FfiConverterBoolean.INSTANCE.Read(stream)
                     );
                 
-                case var @case when @case  == 6:
+                case 6:
                 return new HwPttEvent.Interference();
                 
-                case var @case when @case  == 7:
+                case 7:
                 return new HwPttEvent.ForceStop();
                 
-                case var @case when @case  == 8:
+                case 8:
                 return new HwPttEvent.Reset();
                 
-                case var @case when @case  == 9:
+                case 9:
                 return new HwPttEvent.ResetToIdle();
                 
                 default:
