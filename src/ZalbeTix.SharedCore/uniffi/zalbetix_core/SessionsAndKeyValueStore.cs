@@ -145,14 +145,10 @@ class HwWordAgreementSession : IHwWordAgreementSession, IDisposable {
 
 
     public string ConfirmedText() {
-            return CallWithPointer(thisPtr => FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall( /*res:RustBuffer*/ (ref UniffiRustCallStatus _status) =>
-    {
-        var _result = _UniFFILib.uniffi_zalbetix_core_fn_method_hwwordagreementsession_confirmed_text(
+            return CallWithPointer(thisPtr => FfiConverterString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
+        _UniFFILib.uniffi_zalbetix_core_fn_method_hwwordagreementsession_confirmed_text(
             thisPtr,
-            ref _status);
-
-        return _result;
-    })));
+            ref _status))));
 }
 
     /// <summary>
@@ -160,16 +156,12 @@ class HwWordAgreementSession : IHwWordAgreementSession, IDisposable {
     /// handle has been cloned.
     /// </summary>
     public HwAgreementPass Observe(List<HwTimedWord> words, float passConfidence) {
-            return CallWithPointer(thisPtr => FfiConverterTypeHwAgreementPass.INSTANCE.Lift(_UniffiHelpers.RustCall( /*res:RustBuffer*/ (ref UniffiRustCallStatus _status) =>
-    {
-        var _result = _UniFFILib.uniffi_zalbetix_core_fn_method_hwwordagreementsession_observe(
+            return CallWithPointer(thisPtr => FfiConverterTypeHwAgreementPass.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
+        _UniFFILib.uniffi_zalbetix_core_fn_method_hwwordagreementsession_observe(
             thisPtr,
             FfiConverterSequenceTypeHwTimedWord.INSTANCE.Lower(words),
             FfiConverterFloat.INSTANCE.Lower(passConfidence),
-            ref _status);
-
-        return _result;
-    })));
+            ref _status))));
 }
 
     public void Reset() {
@@ -306,15 +298,11 @@ class KeyValueStoreImpl : KeyValueStore, IDisposable {
     /// A null result means the native reply carried no value for the key.
     /// </summary>
     public string? Get(string key) {
-            return CallWithPointer(thisPtr => FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall( /*res:RustBuffer*/ (ref UniffiRustCallStatus _status) =>
-    {
-        var _result = _UniFFILib.uniffi_zalbetix_core_fn_method_keyvaluestore_get(
+            return CallWithPointer(thisPtr => FfiConverterOptionalString.INSTANCE.Lift(_UniffiHelpers.RustCall((ref UniffiRustCallStatus _status) =>
+        _UniFFILib.uniffi_zalbetix_core_fn_method_keyvaluestore_get(
             thisPtr,
             FfiConverterString.INSTANCE.Lower(key),
-            ref _status);
-
-        return _result;
-    })));
+            ref _status))));
 }
 
     public void Set(string key, string value) {
