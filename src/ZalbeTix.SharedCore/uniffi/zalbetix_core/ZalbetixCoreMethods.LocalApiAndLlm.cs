@@ -3,25 +3,7 @@
 #pragma warning disable 8625
 #pragma warning disable CS8632
 
-#region Namespace imports
-
 using System.Collections.Generic;
-using System.Diagnostics.CodeAnalysis;
-using System.Runtime.CompilerServices;
-
-#if ANDROID
-using Android.Runtime;
-#endif
-#if IOS
-using ObjCRuntime;
-#endif
-#if WINDOWS_UWP
-using Windows.Storage; 
-#else
-using System.IO.Compression;
-#endif
-
-#endregion
 
 #nullable enable
 namespace uniffi.zalbetix_core;
