@@ -41,12 +41,11 @@ internal enum CompletionFailure {
     EmptyCleanedText
 }
 
+/// <summary>
+/// The order differs from PortableCursorContext, where Unknown comes first, so a numeric cast
+/// between them gives the wrong member.
+/// </summary>
 internal enum CursorContext {
-    
-    /// <summary>
-    /// The order differs from PortableCursorContext, where Unknown comes first, so a numeric cast
-    /// between them gives the wrong member.
-    /// </summary>
     StartOfSentence,
     MidSentence,
     Unknown

@@ -77,15 +77,6 @@ namespace uniffi.zalbetix_core
     }
 }
 namespace uniffi.zalbetix_core {
-    /**
-     * @param {bool} [codeSwitching]
-     * @param {bool} [endpointing]
-     * @param {bool} [contextBias]
-     * @param {bool} [languageBias]
-     * @param {bool} [turnTimestamps]
-     * @param {bool} [diarization]
-     * @param {bool} [wordTimestamps]
-     */
     internal record ModelsVoiceCapabilities (
         bool codeSwitching, 
         bool endpointing, 

@@ -124,8 +124,3 @@ internal class FfiConverterTypeSttVendorGroup: FfiConverterRustBuffer<SttVendorG
     }
 }
 
-
-
-#pragma warning disable 419
-#pragma warning restore 419
-#pragma warning restore 8625
