@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using System.Net.Http;
 
 namespace uniffi.zalbetix_core {
 class FfiConverterSequenceTypeHwLocalApiErrorCode: FfiConverterRustBuffer<List<HwLocalApiErrorCode>> {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.CompilerServices;
-using System.Runtime.ConstrainedExecution;
 
 
 namespace uniffi.zalbetix_core;

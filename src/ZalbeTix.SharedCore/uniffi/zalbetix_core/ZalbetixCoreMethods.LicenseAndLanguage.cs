@@ -4,13 +4,13 @@ using _UniffiLib = uniffi.zalbetix_core._UniFFILib;
 
 namespace uniffi.zalbetix_core;
 
+/// <summary>
+/// Every method follows one pattern: lower each argument in parameter order, call the matching
+/// native symbol with a status slot, then lift the result. The argument order must match the
+/// native signature. Swapping two arguments of the same type, such as two strings or two longs,
+/// still compiles but sends the wrong values.
+/// </summary>
 internal static partial class ZalbetixCoreMethods {
-    /// <summary>
-    /// Every method follows one pattern: lower each argument in parameter order, call the matching
-    /// native symbol with a status slot, then lift the result. The argument order must match the
-    /// native signature. Swapping two arguments of the same type, such as two strings or two longs,
-    /// still compiles but sends the wrong values.
-    /// </summary>
     public static HwEnglishSpelling EnglishSpellingFromRaw(string raw) {
         return FfiConverterTypeHwEnglishSpelling.INSTANCE.Lift(_UniffiHelpers.RustCall(
             (ref RustCallStatus _status) =>

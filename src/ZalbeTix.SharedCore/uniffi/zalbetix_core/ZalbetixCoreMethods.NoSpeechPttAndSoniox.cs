@@ -1,16 +1,13 @@
-using System.Runtime.CompilerServices;
 using System.Collections.Generic;
-using System.Reflection.Emit;
-using uniffi.zalbetix_core;
 
 namespace uniffi.zalbetix_core {
+    /// <summary>
+    /// Every method here follows one pattern: lower each argument, call the native routine with
+    /// _status by ref, then lift the result. The helper inspects _status before lifting, so a
+    /// failed call never yields a lifted value. Arguments are lowered in parameter order, which
+    /// must match the native signature.
+    /// </summary>
     internal static partial class ZalbetixCoreMethods {
-        /// <summary>
-        /// Every method here follows one pattern: lower each argument, call the native routine with
-        /// _status by ref, then lift the result. The helper inspects _status before lifting, so a
-        /// failed call never yields a lifted value. Arguments are lowered in parameter order, which
-        /// must match the native signature.
-        /// </summary>
         public static HwNoSpeechOutcome NoSpeechClassify( HwNoSpeechInput @input) {
             return FfiConverterTypeHwNoSpeechOutcome.INSTANCE.Lift(_UniffiHelpers.RustCall( (ref UniffiRustCallStatus _status) =>
     _UniFFILib.uniffi_zalbetix_core_fn_func_no_speech_classify(_UniffiHelpers.RustSafeHandle(
