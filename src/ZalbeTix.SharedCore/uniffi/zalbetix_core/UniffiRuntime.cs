@@ -332,7 +332,7 @@ internal static class _UniffiHelpers {
 
 /// <summary>
 /// Native objects of this type are only handed across by the converter; the lifetime counting
-/// follows HwWordAgreementSession.
+/// follows HwWordAgreementSession, without its guard against the count wrapping.
 /// </summary>
 class HwLiveSession : IDisposable {
     protected nint pointer;
